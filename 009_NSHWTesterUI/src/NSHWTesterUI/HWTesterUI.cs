@@ -1,0 +1,48 @@
+using System.Collections.Concurrent;
+using System.Windows.Forms;
+using DataClient;
+
+
+namespace NSHWTesterUI
+{
+    public partial class HWTesterUI : Form
+    {
+        private bool isOffline = false;
+        private CDataClient DataClient;
+
+        /// <summary>
+        /// Starts as FRENCH_LATHE rather than UNKNOWN_CONTROLLER, so lathe-specific behavior
+        /// applies until something else sets the type.
+        /// </summary>
+        private controlType m_ControlType = controlType.FRENCH_LATHE;
+        public enum controlType : int
+        {
+            UNKNOWN_CONTROLLER = 0,
+            MILL_OR_LATHE_CONTROLLER = 1,
+            FRENCH_LATHE = 2
+        }
+
+        /// <summary>
+        /// Left unassigned, this starts as NotConnected, the first enum member and so the zero
+        /// value.
+        /// </summary>
+        private ConnectionStatus connectionStatus;
+        private enum ConnectionStatus
+        {
+            NotConnected,
+            Connecting,
+            Connected
+        }
+
+        private int iWriteCmdCounter;
+        private int iReadCmdCounter;
+        /// <summary>
+        /// Both RS-232 display options start off.
+        /// </summary>
+        private bool Rs232WordWrap = false;
+        private bool Rs232ScrollBars = false;
+        #region Public Methods
+
+        #endregion
+    }
+}
