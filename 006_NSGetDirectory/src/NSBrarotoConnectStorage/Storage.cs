@@ -731,10 +731,19 @@ namespace NSBrarotoConnectStorage
 
         static public void GetObjectListWithAllVersions()
         {
+            // A stored file is its only version
+            foreach (FileInfo entry in new DirectoryInfo(StoragePath).GetFiles())
+            {
+                System.Console.WriteLine("key = {0} size = {1}", entry.Name, entry.Length);
+            }
         }
 
         static public void GetAllObjectVersions(string guid)
         {
+            foreach (FileInfo entry in new DirectoryInfo(StoragePath).GetFiles(guid + "*"))
+            {
+                System.Console.WriteLine("Key: {0}, Version ID: {1}, IsLatest: {2}, Modified: {3}", entry.Name, "null", true, entry.LastWriteTime);
+            }
         }
 
         /// <summary>
@@ -780,7 +789,8 @@ namespace NSBrarotoConnectStorage
         static public byte[] ReadFromBucket(string guid)
         {
             byte[] responseBytes = null;
-
+            string destPath = StoragePath + "/" + guid;
+            responseBytes = File.ReadAllBytes(destPath);
             return responseBytes;
         }
     }
