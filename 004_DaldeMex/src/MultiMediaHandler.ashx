@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" CodeBehind="MultiMediaHandler.ashx.cs" Class="DaldeMex.MultiMediaHandler" %>
