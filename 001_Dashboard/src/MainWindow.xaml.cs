@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using System.Threading;
-using OpenNETCF.IoT;
 using OpenNETCF.MTConnect;
 using System.Windows.Threading;
 
