@@ -44,7 +44,7 @@ namespace CollapsibleGroupBoxControl
 
         private int HeaderHeight
         {
-            get { return Font.Height + 4; }
+            get { return Font.Height + 2; }
         }
 
         protected override void OnCreateControl()
@@ -93,16 +93,14 @@ namespace CollapsibleGroupBoxControl
             e.Graphics.FillRectangle( back, ClientRectangle );
             ControlPaint.DrawBorder( e.Graphics, new Rectangle( 0, top, Width, Height - top ), SystemColors.ControlDark, ButtonBorderStyle.Solid );
             Icon icon = IsOpen ? IconOpen : IconClosed;
-            int x = 6;
+            int iconWidth = icon != null ? Font.Height + 2 : 0;
+            Size size = TextRenderer.MeasureText( Text, Font );
+            e.Graphics.FillRectangle( back, 6, 0, iconWidth + size.Width, Font.Height );
             if( icon != null )
             {
-                e.Graphics.DrawIcon( icon, new Rectangle( x + 1, 0, 16, 16 ) );
-                x += 18;
+                e.Graphics.DrawIcon( icon, new Rectangle( 6, 0, Font.Height, Font.Height ) );
             }
-            Size size = TextRenderer.MeasureText( Text, Font );
-            Rectangle header = new Rectangle( x, 0, size.Width, Font.Height );
-            e.Graphics.FillRectangle( back, header );
-            TextRenderer.DrawText( e.Graphics, Text, Font, header, ForeColor );
+            TextRenderer.DrawText( e.Graphics, Text, Font, new Rectangle( 6 + iconWidth, 0, size.Width, Font.Height ), ForeColor );
             back.Dispose();
         }
     }
