@@ -43,16 +43,16 @@ namespace Tests.NSGetDirectoryTests
         public void RegistryFlagsDecideIsMachineAndAppData()
         {
             GetDirectory.Product("PT10");
-            SetFlags(1, 0);
-            Assert.True(GetDirectory.IsOffline());
-            Assert.False(GetDirectory.IsDemoBox());
+            SetFlags(0, 1);
+            Assert.True(GetDirectory.IsDemoBox());
             Assert.False(GetDirectory.IsMachine());
-            Assert.Equal(GetDirectory.LocalAppData(), GetDirectory.AppData());
             SetFlags(0, 0);
             Assert.True(GetDirectory.IsMachine());
             Assert.Equal(GetDirectory.CommonAppData(), GetDirectory.AppData());
-            SetFlags(0, 1);
+            SetFlags(1, 0);
+            Assert.True(GetDirectory.IsOffline());
             Assert.False(GetDirectory.IsMachine());
+            Assert.Equal(GetDirectory.LocalAppData(), GetDirectory.AppData());
         }
 
         [Fact]
