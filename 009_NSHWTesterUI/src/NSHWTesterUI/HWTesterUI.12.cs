@@ -1,11 +1,9 @@
-using MTDataClient;
 using System.Windows.Forms;
 using System.Threading;
 using System.Drawing.Imaging;
 using System.Drawing;
 using System.Resources;
 using System.Runtime.InteropServices;
-using NSSharedData;
 
 namespace NSHWTesterUI
 {

@@ -11,8 +11,6 @@ using System.Diagnostics;
 using Microsoft.Win32;
 using System.Threading;
 using DataClient;
-using NamedParameters;
-using BindingProperties;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Globalization;

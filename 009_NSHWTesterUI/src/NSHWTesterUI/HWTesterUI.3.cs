@@ -453,15 +453,5 @@ namespace NSHWTesterUI
         {
 
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            // components is null when the designer created no components.
-            if (disposing && (components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 	}
 }

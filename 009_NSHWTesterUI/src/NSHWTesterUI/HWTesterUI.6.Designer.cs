@@ -1,6 +1,5 @@
 namespace NSHWTesterUI {
     using DataConnectionControls;
-    using CSDataClient;
 
     partial class HWTesterUI {
         private void InitializeComponentPart6() {

@@ -190,7 +190,7 @@ namespace NSHWTesterUI
             this.txtFpgaId.ActualValue = ((double?)(null));
             this.txtFpgaId.BackColor = global::System.Drawing.SystemColors.Control;
             this.txtFpgaId.DataDirection = DataConnectionControls.DataDirectionType.ReadFromPlc;
-            this.txtFpgaId.DataType = "uint";
+            this.txtFpgaId.DataType = "int";
             this.txtFpgaId.ExtraToolTip = null;
             this.txtFpgaId.FormatString = "F0";
             this.txtFpgaId.InchMetricNeeded = true;
@@ -210,7 +210,7 @@ namespace NSHWTesterUI
             this.txtMachineIdKey.ActualValue = ((double?)(null));
             this.txtMachineIdKey.BackColor = global::System.Drawing.SystemColors.Control;
             this.txtMachineIdKey.DataDirection = DataConnectionControls.DataDirectionType.ReadFromPlc;
-            this.txtMachineIdKey.DataType = "uint";
+            this.txtMachineIdKey.DataType = "int";
             this.txtMachineIdKey.ExtraToolTip = null;
             this.txtMachineIdKey.FormatString = "F0";
             this.txtMachineIdKey.InchMetricNeeded = true;
@@ -230,7 +230,7 @@ namespace NSHWTesterUI
             this.txtMachineIdKeyRawPort.ActualValue = ((double?)(null));
             this.txtMachineIdKeyRawPort.BackColor = global::System.Drawing.SystemColors.Control;
             this.txtMachineIdKeyRawPort.DataDirection = DataConnectionControls.DataDirectionType.ReadFromPlc;
-            this.txtMachineIdKeyRawPort.DataType = "uint";
+            this.txtMachineIdKeyRawPort.DataType = "int";
             this.txtMachineIdKeyRawPort.ExtraToolTip = null;
             this.txtMachineIdKeyRawPort.FormatString = "F0";
             this.txtMachineIdKeyRawPort.InchMetricNeeded = true;

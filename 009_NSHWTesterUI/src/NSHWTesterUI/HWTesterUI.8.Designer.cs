@@ -408,7 +408,7 @@ namespace NSHWTesterUI
             // txtLowLevelWriteByteCount
             // 
             this.txtLowLevelWriteByteCount.ActualValue = null;
-            this.txtLowLevelWriteByteCount.DataDirection = DataConnectionControls.DataDirectionType.Write;
+            this.txtLowLevelWriteByteCount.DataDirection = DataConnectionControls.DataDirectionType.Output;
             this.txtLowLevelWriteByteCount.DataType = "int";
             this.txtLowLevelWriteByteCount.ExtraToolTip = null;
             this.txtLowLevelWriteByteCount.FormatString = "D";
@@ -428,7 +428,7 @@ namespace NSHWTesterUI
             // textBoxDC4
             // 
             this.textBoxDC4.ActualValue = null;
-            this.textBoxDC4.DataDirection = DataConnectionControls.DataDirectionType.Write;
+            this.textBoxDC4.DataDirection = DataConnectionControls.DataDirectionType.Output;
             this.textBoxDC4.DataType = "int";
             this.textBoxDC4.ExtraToolTip = null;
             this.textBoxDC4.FormatString = "X2";
@@ -448,7 +448,7 @@ namespace NSHWTesterUI
             // txtLowLevelReadByteCount
             // 
             this.txtLowLevelReadByteCount.ActualValue = null;
-            this.txtLowLevelReadByteCount.DataDirection = DataConnectionControls.DataDirectionType.Write;
+            this.txtLowLevelReadByteCount.DataDirection = DataConnectionControls.DataDirectionType.Output;
             this.txtLowLevelReadByteCount.DataType = "int";
             this.txtLowLevelReadByteCount.ExtraToolTip = null;
             this.txtLowLevelReadByteCount.FormatString = "D";
@@ -467,7 +467,7 @@ namespace NSHWTesterUI
             // txtLowLevelWriteAddress
             // 
             this.txtLowLevelWriteAddress.ActualValue = null;
-            this.txtLowLevelWriteAddress.DataDirection = DataConnectionControls.DataDirectionType.Write;
+            this.txtLowLevelWriteAddress.DataDirection = DataConnectionControls.DataDirectionType.Output;
             this.txtLowLevelWriteAddress.DataType = "int";
             this.txtLowLevelWriteAddress.ExtraToolTip = null;
             this.txtLowLevelWriteAddress.FormatString = "X3";
@@ -562,7 +562,7 @@ namespace NSHWTesterUI
             // txtLowLevelReadAddress
             // 
             this.txtLowLevelReadAddress.ActualValue = null;
-            this.txtLowLevelReadAddress.DataDirection = DataConnectionControls.DataDirectionType.Write;
+            this.txtLowLevelReadAddress.DataDirection = DataConnectionControls.DataDirectionType.Output;
             this.txtLowLevelReadAddress.DataType = "int";
             this.txtLowLevelReadAddress.ExtraToolTip = null;
             this.txtLowLevelReadAddress.FormatString = "X3";

@@ -4,12 +4,8 @@ using System.Xml.Serialization;
 using System.Management;
 using System.IO.Ports;
 
-using NSDataClient;
-using NSDataClientControls;
 using NamedParametersManager;
-using NSCollapsibleGroupBox;
 
-using BindingProperties;
 
 namespace NSHWTesterUI
 {

@@ -14,25 +14,13 @@ namespace NSHWTesterUI
         /// Starts as FRENCH_LATHE rather than UNKNOWN_CONTROLLER, so lathe-specific behavior
         /// applies until something else sets the type.
         /// </summary>
-        private controlType m_ControlType = controlType.FRENCH_LATHE;
-        public enum controlType : int
-        {
-            UNKNOWN_CONTROLLER = 0,
-            MILL_OR_LATHE_CONTROLLER = 1,
-            FRENCH_LATHE = 2
-        }
+        private controlType m_ControlType = controlType.PT10EL;
 
         /// <summary>
         /// Left unassigned, this starts as NotConnected, the first enum member and so the zero
         /// value.
         /// </summary>
         private ConnectionStatus connectionStatus;
-        private enum ConnectionStatus
-        {
-            NotConnected,
-            Connecting,
-            Connected
-        }
 
         private int iWriteCmdCounter;
         private int iReadCmdCounter;
