@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace WindowsInput
 {
@@ -51,5 +52,35 @@ namespace WindowsInput
     public enum XButton : uint {
         XBUTTON1 = (0x0001),
         XBUTTON2 = (0x0002)
+    }
+    /// <summary>
+    /// The union of the three input records; INPUT.Type says which one is valid.
+    /// </summary>
+    [StructLayout(LayoutKind.Explicit)]
+    internal struct MOUSEKEYBDHARDWAREINPUT {
+        [FieldOffset(0)] public MOUSEINPUT Mouse;
+        [FieldOffset(0)] public KEYBDINPUT Keyboard;
+        [FieldOffset(0)] public HARDWAREINPUT Hardware;
+    }
+    /// <summary>
+    /// Simulates key presses by building INPUT/KEYBDINPUT records and dispatching them with SendInput.
+    /// </summary>
+    public class KeyboardSimulator {
+        [DllImport("user32.dll", SetLastError = true)]
+        private static extern uint SendInput(uint numberOfInputs, INPUT[] inputs, int sizeOfInputStructure);
+
+        /// <summary>
+        /// Sends the key's key-down, then its key-up.
+        /// </summary>
+        public void KeyPress(ushort keyCode) {
+            INPUT[] inputs = { KeyInput(keyCode, 0), KeyInput(keyCode, (uint)KeyboardFlag.KEYUP) };
+            SendInput((uint)inputs.Length, inputs, Marshal.SizeOf(typeof(INPUT)));
+        }
+
+        private static INPUT KeyInput(ushort keyCode, uint flags) {
+            INPUT input = new INPUT { Type = (uint)InputType.KEYBOARD };
+            input.Data.Keyboard = new KEYBDINPUT { Vk = keyCode, Flags = flags };
+            return input;
+        }
     }
 }
