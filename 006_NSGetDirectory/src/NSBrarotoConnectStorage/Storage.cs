@@ -740,6 +740,7 @@ namespace NSBrarotoConnectStorage
 
         static public void GetAllObjectVersions(string guid)
         {
+            // Prefix match as in S3; "null" is S3's version id of an object stored without versioning
             foreach (FileInfo entry in new DirectoryInfo(StoragePath).GetFiles(guid + "*"))
             {
                 System.Console.WriteLine("Key: {0}, Version ID: {1}, IsLatest: {2}, Modified: {3}", entry.Name, "null", true, entry.LastWriteTime);
