@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="DemoMovies.aspx.cs" Inherits="DaldeMex.DemoMovies" %>
+<%@ Page Language="C#" AutoEventWireup="true" EnableEventValidation="false" CodeBehind="DemoMovies.aspx.cs" Inherits="DaldeMex.DemoMovies" %>
 <!DOCTYPE html>
 <html>
 <head runat="server">

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="PreLoadMovieMuted.aspx.cs" Inherits="DaldeMex.PreLoadMovieMuted" %>
+<%@ Page Language="C#" AutoEventWireup="true" EnableEventValidation="false" CodeBehind="PreLoadMovieMuted.aspx.cs" Inherits="DaldeMex.PreLoadMovieMuted" %>
 <!DOCTYPE html>
 <html>
 <head runat="server">

@@ -17,7 +17,7 @@ CREATE VIEW DemoMoviesWithMultiMedia AS
 
 INSERT INTO Topic VALUES (1, 'Mill', 'A', 1, 'Power On', 'Powering on the mill');
 INSERT INTO Topic VALUES (2, 'Mill', 'A', 2, 'Home Axes', 'Homing the axes');
-INSERT INTO Topic VALUES (3, 'Mill', 'G', 1, 'Work Offsets', 'Setting <work> offsets');
+INSERT INTO Topic VALUES (3, 'Mill', 'G', 1, 'Work Offsets', 'Setting "work" offsets');
 INSERT INTO Topic VALUES (4, 'Mill', 'H', 1, 'Run a Program', 'Running a program');
 INSERT INTO Topic VALUES (5, 'Lathe', 'A', 1, 'Lathe Power On', 'Powering on the lathe');
 
