@@ -100,6 +100,12 @@ namespace Tests.DaldeMex
                 form.Append("&" + Uri.EscapeDataString(fields[i]) + "=" + Uri.EscapeDataString(fields[i + 1]));
             return Page = Encoding.UTF8.GetString(Fetch(path, form.ToString()));
         }
+
+        // Clicks an image button of the current page.
+        public string Click(string path, string imageButton)
+        {
+            return Post(path, "", imageButton + ".x", "1", imageButton + ".y", "1");
+        }
     }
 
     public class DaldeMexSiteTests : IClassFixture<DaldeMexSite>
@@ -129,26 +135,27 @@ namespace Tests.DaldeMex
         [Fact]
         public void IndexFiltersByCheckedKeywordsShowAllAndTheSearchWord()
         {
+            const string index = "IXDEZO_Index.aspx?MachineType=Mill&KeyWords=Setup|Safety";
             var browser = new Browser(site);
-            string page = browser.Get("IXDEZO_Index.aspx?MachineType=Mill&KeyWords=Setup|Safety");
+            string page = browser.Get(index);
             Assert.Contains("value=\"  Safety\"", page);
             Assert.Contains("TopicID=1", page);
             Assert.DoesNotContain("TopicID=4", page);
 
-            page = browser.Post("IXDEZO_Index.aspx?MachineType=Mill&KeyWords=Setup|Safety", "chklistKeywords$0", "chklistKeywords$0", "  Setup");
+            page = browser.Post(index, "chklistKeywords$0", "chklistKeywords$0", "  Setup");
             Assert.Contains("TopicID=3", page);
             Assert.DoesNotContain("TopicID=1", page);
 
-            page = browser.Post("IXDEZO_Index.aspx?MachineType=Mill&KeyWords=Setup|Safety", "chkShowAllTopics", "chkShowAllTopics", "on", "chklistKeywords$0", "  Setup");
+            page = browser.Post(index, "chkShowAllTopics", "chkShowAllTopics", "on", "chklistKeywords$0", "  Setup");
             Assert.Contains("IXDEZO Index (All Topics)", page);
             Assert.Contains("TopicID=4", page);
 
-            page = browser.Post("IXDEZO_Index.aspx?MachineType=Mill&KeyWords=Setup|Safety", "txtSearchText", "chkShowAllTopics", "on", "txtSearchText", "\"work\"");
+            page = browser.Post(index, "txtSearchText", "chkShowAllTopics", "on", "txtSearchText", "\"work\"");
             Assert.Contains("IXDEZO Index (All Topics that contain \"&quot;work&quot;\")", page);
             Assert.Contains("TopicID=3", page);
             Assert.DoesNotContain("TopicID=1", page);
 
-            page = browser.Post("IXDEZO_Index.aspx?MachineType=Mill&KeyWords=Setup|Safety", "cmdClearSearchText", "chkShowAllTopics", "on", "txtSearchText", "\"work\"");
+            page = browser.Post(index, "cmdClearSearchText", "chkShowAllTopics", "on", "txtSearchText", "\"work\"");
             Assert.Contains("IXDEZO Index (All Topics)", page);
             Assert.Contains("TopicID=1", page);
             Assert.Contains("name=\"txtSearchText\" id=\"txtSearchText\" />", page);
@@ -168,15 +175,15 @@ namespace Tests.DaldeMex
             Assert.Contains("Images/previous-icon-gray.png", page);
             Assert.Contains("Images/next-icon.png", page);
 
-            page = browser.Post("TopicView.aspx?TopicID=1", "", "FormView1$ThumbNail.x", "1", "FormView1$ThumbNail.y", "1");
+            page = browser.Click("TopicView.aspx?TopicID=1", "FormView1$ThumbNail");
             Assert.Contains("src=\"MultiMediaHandler.ashx?MediaFileName=AirGauge.png\"", page);
 
-            page = browser.Post("TopicView.aspx?TopicID=1", "", "FormView1$ctl01$NextButton.x", "1", "FormView1$ctl01$NextButton.y", "1");
+            page = browser.Click("TopicView.aspx?TopicID=1", "FormView1$ctl01$NextButton");
             Assert.Contains("Step 2: Turn on the main switch", page);
             Assert.Contains("Images/previous-icon.png", page);
             Assert.Contains("Images/next-icon.png", page);
 
-            page = browser.Post("TopicView.aspx?TopicID=1", "", "FormView1$ctl01$NextButton.x", "1", "FormView1$ctl01$NextButton.y", "1");
+            page = browser.Click("TopicView.aspx?TopicID=1", "FormView1$ctl01$NextButton");
             Assert.Contains("Step 3: Reset the control", page);
             Assert.Contains("Images/next-icon-gray.png", page);
         }
@@ -192,7 +199,7 @@ namespace Tests.DaldeMex
             Assert.Contains("Jog each axis with the handwheel.", page);
             Assert.EndsWith("ftypisom\0\0\u0002\0dummy movie one", File.ReadAllText(movie));
 
-            page = browser.Post("DemoMovies.aspx", "", "ThumbnailList$ctl01$ThumbNail1.x", "1", "ThumbnailList$ctl01$ThumbNail1.y", "1");
+            page = browser.Click("DemoMovies.aspx", "ThumbnailList$ctl01$ThumbNail1");
             Assert.Contains("src=\"/Temp/LoadTool.mp4\"", page);
             Assert.Contains("Put a tool in the spindle and clamp it.", page);
             Assert.Equal("dummy movie two", Encoding.ASCII.GetString(browser.Fetch("Temp/LoadTool.mp4")).Substring(16));
@@ -202,7 +209,7 @@ namespace Tests.DaldeMex
             page = browser.Get("PreLoadMovieMuted.aspx?ContentType=Watch%20Me");
             Assert.Contains("muted=\"muted\"", page);
             Assert.Contains("src=\"/Temp/JogAxes.mp4\"", page);
-            page = browser.Post("PreLoadMovieMuted.aspx", "", "ThumbnailList$ctl01$ThumbNail1.x", "1", "ThumbnailList$ctl01$ThumbNail1.y", "1");
+            page = browser.Click("PreLoadMovieMuted.aspx", "ThumbnailList$ctl01$ThumbNail1");
             Assert.Contains("src=\"/Temp/LoadTool.mp4\"", page);
             Assert.Contains("Put a tool in the spindle and clamp it.", page);
         }
