@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Serves the DaldeMex site (src/) with Debian's fastcgi-mono-server4 behind nginx on 127.0.0.1.
 #   bash serve.sh [PORT]     build the database, start both, print the address and the state folder
-#   bash serve.sh stop DIR   stop the servers started with that state folder
+#   bash serve.sh stop DIR   stop the servers started with that state folder and remove it
 # Build the site first: dotnet build 004_DaldeMex/DaldeMex.csproj
 set -eu
 here=$(cd "$(dirname "$0")" && pwd)
@@ -11,6 +11,7 @@ if [ "${1:-}" = stop ]; then
     for p in "$2"/nginx.pid "$2"/mono.pid; do
         [ -f "$p" ] && kill "$(cat "$p")" 2>/dev/null || true
     done
+    rm -rf "$2"
     exit 0
 fi
 
@@ -41,7 +42,11 @@ error_log $state/error.log;
 events { worker_connections 64; }
 http {
     access_log off;
-    client_body_temp_path $state;
+    client_body_temp_path $state/body;
+    fastcgi_temp_path $state/fastcgi;
+    proxy_temp_path $state/proxy;
+    uwsgi_temp_path $state/uwsgi;
+    scgi_temp_path $state/scgi;
     client_body_buffer_size 1m;
     server {
         listen 127.0.0.1:$port;
