@@ -31,6 +31,7 @@ sqlite3 "$site/App_Data/IXDEZO_Content.accdb" < "$site/App_Data/IXDEZO_Content.s
 
 state=$(mktemp -d /tmp/daldemex.XXXXXX)
 chmod 755 "$state"
+cd "$state"
 MONO_IOMAP=all setsid fastcgi-mono-server4 --applications=/:"$site" --socket=tcp:127.0.0.1:$fport \
     > "$state/mono.log" 2>&1 < /dev/null &
 echo $! > "$state/mono.pid"
@@ -62,7 +63,7 @@ http {
     }
 }
 CONF
-nginx -c "$state/nginx.conf" -p "$state" 2> "$state/nginx.log" || { cat "$state/nginx.log"; bash "$0" stop "$state"; exit 1; }
+nginx -c "$state/nginx.conf" -p "$state" 2> "$state/nginx.log" || { cat "$state/nginx.log"; bash "$here/serve.sh" stop "$state"; exit 1; }
 for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/$fport) 2>/dev/null && break; sleep 0.2; done
 echo "http://127.0.0.1:$port/IXDEZO_Index.aspx"
 echo "stop: bash $0 stop $state"
