@@ -123,6 +123,7 @@ namespace ScanKeys
         private void KeyScannerUI_FormClosing(object sender, FormClosingEventArgs e)
         {
             m_Closing = true;
+            m_Form = null;	// no beep once closed
             if (m_PipeServer.IsRunning())
             {
                 m_PipeServer.Shutdown();
