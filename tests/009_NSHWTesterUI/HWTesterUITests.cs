@@ -129,6 +129,7 @@ namespace Tests.NSHWTesterUITests
             Control rsg = Get<Control>("optRunStopGoSw");
             string defaultText = s.Ui(() => rsg.Text);
             s.Ui(() => types.SelectedItem = "29100-8 VMC2");
+            s.Raise("cmbLabelType", "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120));
             Assert.Equal("RSG Btn (P2-19)", s.Ui(() => rsg.Text));
             Assert.False(s.Ui(() => Get<Control>("optFineCoarseToggle").Visible));
             Assert.True(s.Ui(() => Get<Control>("optEstop1").Visible));

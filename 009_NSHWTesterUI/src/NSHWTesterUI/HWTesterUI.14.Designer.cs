@@ -22,7 +22,7 @@ namespace NSHWTesterUI
             this.groupBox3.Controls.Add(this.cbBaud);
             this.groupBox3.Location = new System.Drawing.Point(345, 19);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(770, 170);
+            this.groupBox3.Size = new System.Drawing.Size(770, 160);
             this.groupBox3.TabIndex = 1;
             this.groupBox3.TabStop = false;
             this.groupBox3.Text = "RS-232 Terminal";
@@ -85,7 +85,7 @@ namespace NSHWTesterUI
             this.tbRs232Recv.Multiline = true;
             this.tbRs232Recv.Name = "tbRs232Recv";
             this.tbRs232Recv.ReadOnly = true;
-            this.tbRs232Recv.Size = new System.Drawing.Size(604, 84);
+            this.tbRs232Recv.Size = new System.Drawing.Size(604, 74);
             this.tbRs232Recv.TabIndex = 15;
             this.tbRs232Recv.WordWrap = false;
             // 
@@ -232,7 +232,7 @@ namespace NSHWTesterUI
             this.groupBox2.Controls.Add(this.txtTempRaw2);
             this.groupBox2.Location = new System.Drawing.Point(6, 19);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(330, 170);
+            this.groupBox2.Size = new System.Drawing.Size(330, 160);
             this.groupBox2.TabIndex = 0;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "Temperature";

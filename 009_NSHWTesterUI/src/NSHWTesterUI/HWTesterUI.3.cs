@@ -249,7 +249,7 @@ namespace NSHWTesterUI
 
         private void comboBox1_MouseWheel(object sender, MouseEventArgs e)
         {
-            ((HandledMouseEventArgs)e).Handled = true;
+            if (e is HandledMouseEventArgs handled) handled.Handled = true;    // Mono raises a plain MouseEventArgs
         }
 
         private void lblIpAddress_DoubleClick(object sender, EventArgs e)
