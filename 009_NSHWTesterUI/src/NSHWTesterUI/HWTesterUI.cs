@@ -11,13 +11,13 @@ namespace NSHWTesterUI
         private CDataClient DataClient;
 
         /// <summary>
-        /// Starts as FRENCH_LATHE rather than UNKNOWN_CONTROLLER, so lathe-specific behavior
+        /// Starts as PT10EL (the Euro lathe) rather than ALL, so lathe-specific behavior
         /// applies until something else sets the type.
         /// </summary>
         private controlType m_ControlType = controlType.PT10EL;
 
         /// <summary>
-        /// Left unassigned, this starts as NotConnected, the first enum member and so the zero
+        /// Left unassigned, this starts as NOT_CONNECTED, the first enum member and so the zero
         /// value.
         /// </summary>
         private ConnectionStatus connectionStatus;
