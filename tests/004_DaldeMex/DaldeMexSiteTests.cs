@@ -146,6 +146,11 @@ namespace Tests.DaldeMex
             Assert.Contains("TopicID=3", page);
             Assert.DoesNotContain("TopicID=1", page);
 
+            // Unticking the only ticked box brings back every keyword's topics.
+            page = browser.Post(index, "chklistKeywords$0");
+            Assert.DoesNotContain("checked=\"checked\"", page);
+            Assert.Contains("TopicID=1", page);
+
             page = browser.Post(index, "chkShowAllTopics", "chkShowAllTopics", "on", "chklistKeywords$0", "  Setup");
             Assert.Contains("IXDEZO Index (All Topics)", page);
             Assert.Contains("TopicID=4", page);

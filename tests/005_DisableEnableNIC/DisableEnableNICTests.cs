@@ -134,10 +134,9 @@ namespace Tests.ResetNICTests
             string output;
             List<string> dialogs = RunProc(new Form1 { SlaveID = 4, SlaveID1 = 1, SlaveID2 = 2 }, out output);
 
-            Assert.Equal(3, dialogs.Count);
-            Assert.All(dialogs, d => Assert.Equal("Network Adapter Error|OK|There was a problem with the network adapter: Media disconnected\r\n\r\n"
-                + "Please check the cable connection and press OK to retry.", d));
-            Assert.Equal("", output);
+            Assert.Equal("Network Adapter Error|OK|There was a problem with the network adapter: Media disconnected\r\n\r\n"
+                + "Please check the cable connection and press OK to retry.", Assert.Single(dialogs));
+            Assert.Equal("WMI stand-in: Win32_NetworkAdapter DeviceID=1 Disable\nWMI stand-in: Win32_NetworkAdapter DeviceID=1 Enable\n", output);
         }
 
         [Fact]
@@ -146,10 +145,14 @@ namespace Tests.ResetNICTests
             string output;
             List<string> dialogs = RunProc(new Form1 { SlaveID = 5, SlaveID1 = 4, noShutdown = true }, out output);
 
-            Assert.Equal("Network Adapter Error|OK|There was a problem with the network adapter: Hardware malfunction\r\n\r\n"
-                + "Please contact customer service.", Assert.Single(dialogs));
+            // 5 is bad, so ID1 (4) is read: media disconnected, with no ID2 left.
+            Assert.Equal("Network Adapter Error|OK|There was a problem with the network adapter: Media disconnected\r\n\r\n"
+                + "Please check the cable connection and press OK to retry.", Assert.Single(dialogs));
             Assert.Equal("", output);
-            Assert.Contains(Shutdown, Run("/ID", "5", "/ID1", "4", "/ID2", "1", "/NOWARNING"));
+            const string resetOf2 = "WMI stand-in: Win32_NetworkAdapter DeviceID=2 Disable\nWMI stand-in: Win32_NetworkAdapter DeviceID=2 Enable\n";
+            Assert.Equal(resetOf2, Run("/ID", "5", "/ID1", "2", "/NOWARNING"));
+            Assert.Equal(resetOf2, Run("/ID", "5", "/ID1", "99", "/ID2", "2", "/NOWARNING"));
+            Assert.Contains(Shutdown, Run("/ID", "5", "/ID1", "99", "/NOWARNING"));
             Assert.Equal("True|6", State(5));
         }
 

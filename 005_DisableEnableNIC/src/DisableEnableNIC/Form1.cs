@@ -81,6 +81,9 @@ namespace DisableEnableNIC {
 
 			// Statuses outside -1..13 match no case and are simply read again.
 			while(loop) {
+				// After a fallback IncrementID has moved SlaveID on; read that adapter from then on.
+				if(adapter.DeviceId != SlaveID)
+					adapter = new NetworkAdapter(SlaveID);
 				int status = adapter.GetNetConnectionStatus();
 
 				switch(status) {
