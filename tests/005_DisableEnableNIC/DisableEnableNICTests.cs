@@ -16,6 +16,8 @@ namespace Tests.ResetNICTests
     public class DisableEnableNICTests : IDisposable
     {
         const string Shutdown = "Win32Shutdown asked, Flags=1";
+        const string MediaDisconnected = "Network Adapter Error|OK|There was a problem with the network adapter: Media disconnected\r\n\r\n"
+            + "Please check the cable connection and press OK to retry.";
         readonly string table = Path.GetTempFileName();
 
         public DisableEnableNICTests()
@@ -30,6 +32,12 @@ namespace Tests.ResetNICTests
         public void Dispose()
         {
             File.Delete(table);
+        }
+
+        // What the WMI stand-in writes for a reset (disable, then enable) of one adapter.
+        static string ResetOf(int id)
+        {
+            return "WMI stand-in: Win32_NetworkAdapter DeviceID=" + id + " Disable\nWMI stand-in: Win32_NetworkAdapter DeviceID=" + id + " Enable\n";
         }
 
         // NetEnabled|NetConnectionStatus of one adapter in the table.
@@ -101,7 +109,7 @@ namespace Tests.ResetNICTests
         {
             string output = Run("/ID", "2", "/NOWARNING");
 
-            Assert.Equal("WMI stand-in: Win32_NetworkAdapter DeviceID=2 Disable\nWMI stand-in: Win32_NetworkAdapter DeviceID=2 Enable\n", output);
+            Assert.Equal(ResetOf(2), output);
             Assert.Equal("True|2", State(2));
         }
 
@@ -134,9 +142,8 @@ namespace Tests.ResetNICTests
             string output;
             List<string> dialogs = RunProc(new Form1 { SlaveID = 4, SlaveID1 = 1, SlaveID2 = 2 }, out output);
 
-            Assert.Equal("Network Adapter Error|OK|There was a problem with the network adapter: Media disconnected\r\n\r\n"
-                + "Please check the cable connection and press OK to retry.", Assert.Single(dialogs));
-            Assert.Equal("WMI stand-in: Win32_NetworkAdapter DeviceID=1 Disable\nWMI stand-in: Win32_NetworkAdapter DeviceID=1 Enable\n", output);
+            Assert.Equal(MediaDisconnected, Assert.Single(dialogs));
+            Assert.Equal(ResetOf(1), output);
         }
 
         [Fact]
@@ -146,12 +153,10 @@ namespace Tests.ResetNICTests
             List<string> dialogs = RunProc(new Form1 { SlaveID = 5, SlaveID1 = 4, noShutdown = true }, out output);
 
             // 5 is bad, so ID1 (4) is read: media disconnected, with no ID2 left.
-            Assert.Equal("Network Adapter Error|OK|There was a problem with the network adapter: Media disconnected\r\n\r\n"
-                + "Please check the cable connection and press OK to retry.", Assert.Single(dialogs));
+            Assert.Equal(MediaDisconnected, Assert.Single(dialogs));
             Assert.Equal("", output);
-            const string resetOf2 = "WMI stand-in: Win32_NetworkAdapter DeviceID=2 Disable\nWMI stand-in: Win32_NetworkAdapter DeviceID=2 Enable\n";
-            Assert.Equal(resetOf2, Run("/ID", "5", "/ID1", "2", "/NOWARNING"));
-            Assert.Equal(resetOf2, Run("/ID", "5", "/ID1", "99", "/ID2", "2", "/NOWARNING"));
+            Assert.Equal(ResetOf(2), Run("/ID", "5", "/ID1", "2", "/NOWARNING"));
+            Assert.Equal(ResetOf(2), Run("/ID", "5", "/ID1", "99", "/ID2", "2", "/NOWARNING"));
             Assert.Contains(Shutdown, Run("/ID", "5", "/ID1", "99", "/NOWARNING"));
             Assert.Equal("True|6", State(5));
         }
