@@ -152,8 +152,8 @@ namespace DaldeMex
         {
             string tempFolder = Server.MapPath("/Temp");
             string fileToCreate = tempFolder + @"\" + System.IO.Path.GetFileName(filePath);
-            // An existing file is reused as is, even if it was left short by an earlier failed
-            // read.
+            // An existing file is reused as is; a file from a failed read is removed before
+            // this check can see it.
             if (File.Exists(fileToCreate))
             {
                 //* Movie is already in the \Temp directory, so just exit
@@ -171,6 +171,7 @@ namespace DaldeMex
 
             Microsoft.Office.Interop.Access.Dao.Database db =
                     dbEngine.OpenDatabase(file_path, false, false, "MS Access; PWD=<database-password>");
+            bool completed = false;
 
             try
             {
@@ -184,8 +185,8 @@ namespace DaldeMex
                                     RecordsetTypeEnum.dbOpenDynaset,
                                     Missing.Value, Missing.Value);
 
-                // With no matching record, the temp file stays empty, and the File.Exists check
-                // above will keep it that way on later calls.
+                // With no matching record, the temp file stays empty and is removed in the
+                // finally block, so a later call tries again.
                 if (!RecSetA.EOF)
                 {
                     // The attachment column holds a child recordset. Its FileData field carries
@@ -233,11 +234,12 @@ namespace DaldeMex
                     }
 
                     // Errors go only to Console output. The caller is not told, and the partial
-                    // file stays in /Temp.
+                    // file is removed in the finally block.
                     if (intFileOffset != intFileSize)
                     {
                         Console.WriteLine("Error reading Movie File");
                     }
+                    completed = intFileOffset == intFileSize;
 
                     recSet.Close();
                     RecSetA.Close();
@@ -251,6 +253,10 @@ namespace DaldeMex
                 // throws.
                 db.Close();
                 fileStream.Close();
+                if (!completed)
+                {
+                    File.Delete(fileToCreate);
+                }
             }
         }
 
