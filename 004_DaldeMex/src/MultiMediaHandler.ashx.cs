@@ -107,7 +107,13 @@ namespace DaldeMex
                 recSet.Close();
                 RecSetA.Close();
             }
-            catch (Exception ex) { Console.WriteLine(ex.ToString()); }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.ToString());
+                context.Response.Clear();
+                context.Response.ContentType = "image/png";
+                context.Response.WriteFile("~/Images/MissingFile.png");
+            }
 
             finally { db.Close(); }
 
