@@ -121,9 +121,8 @@ namespace DaldeMex
 			{
 				return;
 			}
-			// The file is created before the record lookup, so a name with no matching record
-			// leaves an empty file behind. Because of the File.Exists check above, later calls
-			// return early and that file is never filled.
+			// The file is created before the record lookup. With no matching record, or a copy
+			// that fails part way, the finally block removes it again.
 			FileStream fs = File.Open(fullPath, FileMode.Create);
 
 			BinaryWriter writer = new BinaryWriter(fs);
@@ -131,6 +130,7 @@ namespace DaldeMex
 			DBEngine dbe = (DBEngine)Activator.CreateInstance(t);
 			string databasePath = Server.MapPath("/App_Data/IXDEZO_Content.accdb");
 			Database db2 = dbe.OpenDatabase(databasePath, false, false, "MS Access; PWD=YOUR_DB_PASSWORD");
+			bool completed = false;
 			try
 			{
 				// Open the attachments attached to this record.
@@ -189,6 +189,7 @@ namespace DaldeMex
 					}
 					if (offset != fileSize)
 						Console.WriteLine("Error reading Movie File"); ;
+					completed = offset == fileSize;
 
 					rsChild.Close();
 					rsAttach.Close();
@@ -197,14 +198,18 @@ namespace DaldeMex
 			catch (Exception ex)
 			{
 
-				// Errors are written to the console and not rethrown, so the caller still gets a
-				// /Temp path even if the copy failed part way.
+				// Errors are written to the console and not rethrown. The finally block removes a
+				// copy that did not finish, so a later call tries again.
 				Console.WriteLine(ex.ToString());
 			}
 			finally
 			{
 				db2.Close();
 				fs.Close();
+				if (!completed)
+				{
+					File.Delete(fullPath);
+				}
 			}
 		}
 		protected string GetMovieFromDb(object data) // called from ASPX file
