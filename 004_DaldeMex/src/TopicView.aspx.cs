@@ -187,6 +187,7 @@ namespace DaldeMex
 			DBEngine dbe = (DBEngine)Activator.CreateInstance(t);
 			string databasePath = Server.MapPath("/App_Data/IXDEZO_Content.accdb");
 			Database db2 = dbe.OpenDatabase(databasePath, false, false, "MS Access; PWD=YOUR_DB_PASSWORD");
+			bool completed = false;
 			try
 			{
 				// Open the attachments attached to this record.
@@ -236,6 +237,7 @@ namespace DaldeMex
 					}
 					if (offset != fileSize)
 						Console.WriteLine("Error reading Movie File"); ;
+					completed = offset == fileSize;
 
 					rsChild.Close();
 					rsAttach.Close();
@@ -250,6 +252,10 @@ namespace DaldeMex
 			{
 				db2.Close();
 				fs.Close();
+				if (!completed)
+				{
+					File.Delete(fullPath);
+				}
 			}
 		}
 
