@@ -255,7 +255,10 @@ namespace DisableEnableNIC {
 					queryObj = obj;
 				}
 
-				queryObj.InvokeMethod(strOperation, null);
+				if(Convert.ToUInt32(queryObj.InvokeMethod(strOperation, null)) != 0) {
+					queryObj.Dispose();
+					return (int)EnumEnableDisableResult.Fail;
+				}
 				// After a 500 ms pause, polls every 100 ms with no upper limit until NetEnabled
 				// reaches the target. Success is only returned after that.
 				System.Threading.Thread.Sleep(500);
