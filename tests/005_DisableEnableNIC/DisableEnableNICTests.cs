@@ -179,6 +179,9 @@ namespace Tests.ResetNICTests
                 Assert.Equal("WMI stand-in: Win32_NetworkAdapter DeviceID=2 Disable\n", Run("/USEREG", "/DISABLE", "/ID", "2"));
                 Assert.Equal("False|0", State(2));
                 Assert.Equal("True|2", State(1));
+
+                // No Enable value in the registry: the command-line /ID alone is used.
+                Assert.Contains("DeviceID=1 Enable", Run("/USEREG", "/ENABLE", "/ID", "1"));
             }
             finally
             {

@@ -83,7 +83,7 @@ namespace DisableEnableNIC
         object vol = sKey.GetValue(valueName);
         // The value is read as a multi-string. Each entry is split on single quotes, so "/ID '3'"
         // gives the key "/ID ", trailing space included, and the value "3".
-        foreach(string s in vol as string[]) {
+        foreach(string s in (vol as string[]) ?? new string[0]) {
           string[] arg = s.Split('\'');
           string k = arg[0].ToUpper();
           // A /ID given on the command line wins over the registry one.
