@@ -18,8 +18,8 @@ namespace Tests.NSGetDirectoryTests
         protected abstract void Init();
 
         readonly string work = Path.Combine(Path.GetTempPath(), "StorageTests-" + Guid.NewGuid());
-        readonly string file;
-        readonly string guid = Guid.NewGuid().ToString();
+        protected readonly string file;
+        protected readonly string guid = Guid.NewGuid().ToString();
 
         protected StorageJobs()
         {
@@ -54,6 +54,13 @@ namespace Tests.NSGetDirectoryTests
         }
 
         [Fact]
+        public void CopyOfAMissingFileThrows()
+        {
+            Init();
+            Assert.ThrowsAny<Exception>(() => Storage.CopyFile(guid, guid + "-copy"));
+        }
+
+        [Fact]
         public void DeletedFileIsGone()
         {
             Init();
@@ -68,6 +75,8 @@ namespace Tests.NSGetDirectoryTests
             Init();
             Storage.UploadFile(file, guid);
             Directory.CreateDirectory(Storage.GetTempStoragePath() + "sub");
+            Assert.Equal(file, Storage.GetFile(file, guid));
+            // A second get of the same file replaces the one in temp.
             Assert.Equal(file, Storage.GetFile(file, guid));
             Assert.Equal("sub/" + guid, Storage.GetFile("sub/" + guid, guid, true));
             Assert.Equal("G01 X1.0 Y2.0", File.ReadAllText(Storage.GetTempStoragePath() + guid + ".pt4"));
@@ -188,6 +197,13 @@ namespace Tests.NSGetDirectoryTests
         protected override void Init()
         {
             Storage.Init(eStorageClass.USE_CLOUD, MotoServer.Bucket);
+        }
+
+        [Fact]
+        public void UploadToAMissingBucketThrows()
+        {
+            Storage.Init(eStorageClass.USE_CLOUD, "missing-bucket");
+            Assert.ThrowsAny<Exception>(() => Storage.UploadFile(file, guid));
         }
     }
 }

@@ -327,7 +327,7 @@ namespace NSBrarotoConnectStorage
         }
         /// <summary>
         /// Waits up to 51 checks of 100 ms (about 5 seconds) for the file to free up, then throws.
-        /// Upload errors after that are only written to the console.
+        /// Upload errors after that are written to the console and passed on to the caller.
         /// </summary>
         static public void UploadFile(string filePath, string guid)
         {
@@ -355,19 +355,25 @@ namespace NSBrarotoConnectStorage
                 // The file extension, e.g. ".pt4", is carried in the Content-Encoding header.
                 request.Headers.ContentEncoding = Path.GetExtension(filePath);
 
-                // If the bucket is missing, nothing is uploaded and no error is raised.
+                // If the bucket is missing, nothing is uploaded and an error is raised.
                 if (s3Client.DoesS3BucketExist(bucketName))
                 {
                     s3Client.PutObject(request);
+                }
+                else
+                {
+                    throw new Exception("Bucket does not exist: " + bucketName);
                 }
             }
             catch (AmazonS3Exception ex)
             {
                 System.Console.WriteLine("Error encountered on server. Message:{0} when writing an object", ex.Message);
+                throw;
             }
             catch (Exception ex)
             {
                 System.Console.WriteLine("Unknown encountered on server. Message:{0} when writing an object", ex.Message);
+                throw;
             }
         }
 
@@ -388,10 +394,12 @@ namespace NSBrarotoConnectStorage
             catch (AmazonS3Exception ex)
             {
                 System.Console.WriteLine("Error encountered on server. Message:'{0}' when writing an object", ex.Message);
+                throw;
             }
             catch (Exception ex)
             {
                 System.Console.WriteLine("Unknown encountered on server. Message:'{0}' when writing an object", ex.Message);
+                throw;
             }
         }
 
@@ -648,7 +656,8 @@ namespace NSBrarotoConnectStorage
         }
 
         /// <summary>
-        /// Same 5 second lock wait as the cloud store; copy errors are only written to the console.
+        /// Same 5 second lock wait as the cloud store; copy errors are written to the console and
+        /// passed on to the caller.
         /// </summary>
         static public void UploadFile(string filePath, string guid)
         {
@@ -672,6 +681,7 @@ namespace NSBrarotoConnectStorage
             catch (Exception ex)
             {
                 System.Console.WriteLine("Unknown encountered. Message:{0} when writing an object", ex.Message);
+                throw;
             }
         }
 
@@ -686,11 +696,12 @@ namespace NSBrarotoConnectStorage
             catch (Exception ex)
             {
                 System.Console.WriteLine("Unknown encountered. Message:'{0}' when writing an object", ex.Message);
+                throw;
             }
         }
 
         /// <summary>
-        /// File.Copy without overwrite throws if the temp file already exists; returns the filePath
+        /// Overwrites the temp file if it already exists; returns the filePath
         /// passed in.
         /// </summary>
         static public string GetFile(string filePath, string guid, bool useFullPath = false)
@@ -703,7 +714,7 @@ namespace NSBrarotoConnectStorage
             else
                 outputPath += Path.GetFileName(filePath);
 
-            File.Copy(sourcePath, outputPath);
+            File.Copy(sourcePath, outputPath, true);
             return filePath;
         }
 
