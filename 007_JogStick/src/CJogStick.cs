@@ -49,6 +49,8 @@ namespace JogStick
         public JogStickPositionEventArgs(JogStickPositionValue position, JogStickState state) {
             Position = position;
             State = state;
+            JogStickPositionValue = position;
+            JogStickState = state;
         }
 
         public JogStickPositionValue JogStickPositionValue { get; private set; }
