@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
 using DataConnectionControls;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Tests.NSHWTesterUITests
@@ -236,6 +237,25 @@ namespace Tests.NSHWTesterUITests
 
     public class HWTesterConnectionTests
     {
+        [Fact]
+        public void MissingIsOfflineValueMeansOnline()
+        {
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\SWI\PT10"))
+            {
+                object isOffline = key.GetValue("IsOffline");
+                key.DeleteValue("IsOffline", false);
+                try
+                {
+                    Assert.False(NSHWTesterUI.HWTesterUI.IsOffline());
+                }
+                finally
+                {
+                    if (isOffline != null)
+                        key.SetValue("IsOffline", isOffline);
+                }
+            }
+        }
+
         [Fact]
         public void ConnectAndDisconnectShowTheStatus()
         {

@@ -150,7 +150,9 @@ namespace NSHWTesterUI
 		public static bool IsOffline()
 		{
 			// True for any nonzero value stored under the current user's registry key.
-			return (int)Registry.CurrentUser.OpenSubKey( @"SOFTWARE\SWI\PT10", false ).GetValue( "IsOffline" ) != 0;
+			RegistryKey key = Registry.CurrentUser.OpenSubKey( @"SOFTWARE\SWI\PT10", false );
+			object value = key?.GetValue( "IsOffline" );
+			return value is int iValue && iValue != 0;
 		}
 
 		private void UpdateGroupBoxPositions()
@@ -172,12 +174,18 @@ namespace NSHWTesterUI
 			{
 				// Client settings and the port are set before StartDataClient; the server address
 				// is set before StartConnect.
+				IPAddress address;
+				if( !IPAddress.TryParse( txtIpAddress.Text, out address ) )
+				{
+					MessageBox.Show( "Invalid IP address: " + txtIpAddress.Text );
+					return;
+				}
 				DataClient.UseSendThread = true;
 				DataClient.SendThreadDelay = 50;
 				DataClient.ClientToServerParameters.IsOkToCollect( true );
 				DataClient.connectToPort = 38002;                                    //UI -> HW
 				DataClient.StartDataClient( null );
-				DataClient.serverAddress = IPAddress.Parse( txtIpAddress.Text );
+				DataClient.serverAddress = address;
 				DataClient.StartConnect();
 
 				//Give it time to connect
