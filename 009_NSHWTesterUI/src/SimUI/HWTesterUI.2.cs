@@ -25,12 +25,17 @@ namespace SimUI
                 DataClient.SendThreadDelay = 50;
                 DataClient.ClientToServerParameters.IsOkToCollect(true);
                 // The port is set before StartDataClient. The server address is parsed from the
-                // text box only after the client is started and just before StartConnect. An
-                // address that does not parse throws here, after the client has already been
-                // started.
+                // text box before the client is started and assigned just before StartConnect. An
+                // address that does not parse leaves the client unstarted.
                 DataClient.connectToPort = 38002;
+                IPAddress serverAddress;
+                if (!IPAddress.TryParse(txtIpAddress.Text, out serverAddress))
+                {
+                    MessageBox.Show("Invalid IP address.");
+                    return;
+                }
                 DataClient.StartDataClient();
-                DataClient.serverAddress = IPAddress.Parse(txtIpAddress.Text);
+                DataClient.serverAddress = serverAddress;
                 DataClient.StartConnect();
                 // The detection reset runs 500 ms after StartConnect on the UI thread. The form
                 // does not respond during this wait.
