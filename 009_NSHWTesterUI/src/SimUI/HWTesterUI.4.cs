@@ -374,7 +374,15 @@ namespace SimUI
             else if (cmd.FormatString[0].ToString().ToUpper() == "O")
             {
                 styles = NumberStyles.Integer;
-                txt = (Convert.ToInt32(cmd.Text, 8)).ToString();
+                try
+                {
+                    txt = (Convert.ToInt32(cmd.Text, 8)).ToString();
+                }
+                catch
+                {
+                    RestoreValue(cmd);
+                    return;
+                }
             }
             else
             {
