@@ -158,6 +158,14 @@ namespace Tests.NSHWTesterUITests
             s.Ui(() => Get<CheckBox>("chkEnableContRegReading").Checked = true);
             s.Ui(() => Get<CheckBox>("chkServiceWatchdog").Checked = true);
             Assert.Equal("Low Level Control ", s.Ui(() => Get<Control>("cgrbLowLevelControl").Text));
+
+            // The read byte count keeps an edit until Enter sends it.
+            TextBox byteCount = Get<TextBox>("txtLowLevelReadByteCount");
+            s.Ui(() => byteCount.Text = "2");
+            s.Raise("txtLowLevelReadByteCount", "OnKeyPress", new KeyPressEventArgs('3'));
+            Assert.Equal("2", s.Ui(() => byteCount.Text));
+            s.Raise("txtLowLevelReadByteCount", "OnKeyPress", new KeyPressEventArgs('\r'));
+            Assert.True(s.WaitLog("client set LowLevelReadByteCount = int:2", mark));
         }
 
         [Fact]

@@ -314,7 +314,10 @@ namespace NSHWTesterUI
             txtRawCmdCounts_KeyPress(sender, e);
 
             txtLowLevelReadUpdateDisplay();
-            txtCmdLostFocus(sender, e);
+            if (e.KeyChar == '\r')
+            {
+                txtCmdLostFocus(sender, e);
+            }
         }
 
         private void txtLowLevelReadUpdateDisplay()

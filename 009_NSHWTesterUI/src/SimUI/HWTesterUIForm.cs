@@ -616,11 +616,14 @@ namespace SimUI
         private void txtLowLevelReadByteCount_KeyPress(object sender, KeyPressEventArgs e)
         {
             // The order is the key filter (and commit on Enter) first, then byte-field visibility,
-            // then a reload from the client-side value. KeyPress fires before the typed character
-            // reaches the box, so visibility reflects the text as it stood before this key.
+            // then, on Enter, a reload from the client-side value. KeyPress fires before the typed
+            // character reaches the box, so visibility reflects the text as it stood before this key.
             txtRawCmdCounts_KeyPress(sender, e);
             txtLowLevelReadUpdateDisplay();
-            txtCmdLostFocus(sender, e);
+            if (e.KeyChar == '\r')
+            {
+                txtCmdLostFocus(sender, e);
+            }
         }
 
         void txtLowLevelReadUpdateDisplay()
