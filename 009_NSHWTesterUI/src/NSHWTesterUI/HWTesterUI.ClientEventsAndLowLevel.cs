@@ -10,15 +10,14 @@ namespace NSHWTesterUI
     public partial class HWTesterUI : Form
     {
         /// <summary>
-        /// Sets BackColor, not the text colour. Invoke runs the call on the UI thread and blocks
-        /// the caller until it finishes. Assigning only on change avoids a repaint when the colour
-        /// is unchanged.
+        /// Invoke runs the call on the UI thread and blocks the caller until it finishes. Assigning
+        /// only on change avoids a repaint when the colour is unchanged.
         /// </summary>
-        public void SetTextColor(Color val, Control c)
+        public void SetBackColor(Color val, Control c)
         {
             if (c.InvokeRequired)
             {
-                c.Invoke(new MethodInvoker(delegate() { SetTextColor(val, c); }));
+                c.Invoke(new MethodInvoker(delegate() { SetBackColor(val, c); }));
             }
             else
             {
@@ -80,10 +79,10 @@ namespace NSHWTesterUI
             // Sends data only while connected. The display timer is enabled on either branch.
             if (e.doUpdate == true) // Check if it is OK to send
             {
-                string tempStr = "Send Port : " + DataClient.dataPortSend.ToString() + ", ";
-				tempStr = tempStr + "Recv Port : " + DataClient.dataPortRecv.ToString();
-                SetText(tempStr, txtConnectionStatus);
-                SetTextColor(SystemColors.Control, txtConnectionStatus);
+                string statusText = "Send Port : " + DataClient.dataPortSend.ToString() + ", ";
+				statusText = statusText + "Recv Port : " + DataClient.dataPortRecv.ToString();
+                SetText(statusText, txtConnectionStatus);
+                SetBackColor(SystemColors.Control, txtConnectionStatus);
                 connectionStatus = ConnectionStatus.CONNECTED;
 
                 DataClient.SendData();
@@ -91,7 +90,7 @@ namespace NSHWTesterUI
             else
             {
                 SetText("Not Connected!", txtConnectionStatus);
-                SetTextColor(Color.Yellow, txtConnectionStatus);
+                SetBackColor(Color.Yellow, txtConnectionStatus);
                 connectionStatus = ConnectionStatus.NOT_CONNECTED;
             }
             SetText(connectionStatus == ConnectionStatus.NOT_CONNECTED ? "Connect" : "Disconnect", cmdConnectToSlave);
@@ -242,12 +241,12 @@ namespace NSHWTesterUI
                 }
                 catch (System.IO.IOException excp)
                 {
-                    MessageBox.Show("ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name.ToString() +" \n" + excp.Message);
+                    MessageBox.Show("ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name +" \n" + excp.Message);
                 }
             }
         }
 
-        private void comboBox1_MouseWheel(object sender, MouseEventArgs e)
+        private void cmbLabelType_MouseWheel(object sender, MouseEventArgs e)
         {
             if (e is HandledMouseEventArgs handled) handled.Handled = true;    // Mono raises a plain MouseEventArgs
         }
@@ -261,7 +260,7 @@ namespace NSHWTesterUI
         {                        
             // A checked box adds no suffix. UpdateLowLevelStatusText always appends the suffixes
             // in the order read, write, watch-dog.
-            sContReadEnabled = chkEnableContRegReading.Checked == true ? "" : " - Reading DISABLED";
+            sContReadStatus = chkEnableContRegReading.Checked == true ? "" : " - Reading DISABLED";
             UpdateLowLevelStatusText();
 
             chkCheckBoxDC_CheckedChanged(sender, e);
@@ -270,7 +269,7 @@ namespace NSHWTesterUI
 
         private void chkEnableContRegWriting_CheckedChanged(object sender, EventArgs e)
         {                        
-            sContWriteEnabled = chkEnableContRegWriting.Checked == true ? "" : " - Writing DISABLED";
+            sContWriteStatus = chkEnableContRegWriting.Checked == true ? "" : " - Writing DISABLED";
             UpdateLowLevelStatusText();  
 
             chkCheckBoxDC_CheckedChanged(sender, e);
@@ -278,7 +277,7 @@ namespace NSHWTesterUI
 
         private void chkServiceWatchdog_CheckedChanged(object sender, EventArgs e)
         {                        
-            sWatchDogEnabled = chkServiceWatchdog.Checked == true ? "" : " - Watch-dog DISABLED";
+            sWatchDogStatus = chkServiceWatchdog.Checked == true ? "" : " - Watch-dog DISABLED";
             UpdateLowLevelStatusText();
 
             chkCheckBoxDC_CheckedChanged(sender, e);
@@ -287,7 +286,7 @@ namespace NSHWTesterUI
         private void UpdateLowLevelStatusText()
         {
             string statusSuffix = "";
-            statusSuffix = statusSuffix + sContReadEnabled + sContWriteEnabled + sWatchDogEnabled;
+            statusSuffix = statusSuffix + sContReadStatus + sContWriteStatus + sWatchDogStatus;
 
             this.cgrbLowLevelControl.Text = "Low Level Control " + statusSuffix;    
         }

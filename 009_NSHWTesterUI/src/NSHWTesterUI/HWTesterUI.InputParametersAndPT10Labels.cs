@@ -14,20 +14,20 @@ namespace NSHWTesterUI
             string paramName = ""; // temp param name holder
             // Addresses are written as hex-style text and used verbatim as name prefixes. Changing
             // one renames all eight of its parameters.
-            string[] portAddr = new string[] { "301", "302", "303", "304", "305", "308",
+            string[] portAddresses = new string[] { "301", "302", "303", "304", "305", "308",
                                                 "309", "30A", "30B", "30C", "30D", "30E",
                                                 "338", "34C" };
             // This produces 14 ports × 8 bits = 112 parameters. For example, port "30A" yields
             // "30A_0" through "30A_7".
-            for (int i = 0; i < portAddr.Length; i++)
+            for (int i = 0; i < portAddresses.Length; i++)
             {
                 // Bits run 0 to 7, one per bit of an 8-bit port. The suffix is the decimal bit
                 // index, not a mask.
-                for (int ii = 0; ii < 8; ii++)
+                for (int bit = 0; bit < 8; bit++)
                 {
                     // Names follow the form "<port>_<bit>". Any code that looks these parameters
                     // up must build the same string.
-                    paramName = portAddr[i] + "_" + ii.ToString();
+                    paramName = portAddresses[i] + "_" + bit.ToString();
                     // Every input starts as false. This method adds each name once, so calling it
                     // twice on the same collection would register each name a second time.
                     parameters.AddParameter(paramName, false, false);

@@ -22,8 +22,7 @@ namespace NSHWTesterUI
 	public partial class HWTesterUI : Form
 	{
 		/// <summary>
-		/// Fixed port shown in the title bar; the connect handler sets its own value on the client
-		/// rather than reading this field.
+		/// Fixed port shown in the title bar and set on the client by the connect handler.
 		/// </summary>
 		private int HWTesterUIconnectPort = 38002;
 		/// <summary>
@@ -35,9 +34,9 @@ namespace NSHWTesterUI
 		/// Label, so each machine selection can start from the same labels.
 		/// </summary>
 		private Dictionary<Control, string> DefaultLabels = new Dictionary<Control, string>();
-		private string sContReadEnabled = "";
-		private string sContWriteEnabled = "";
-		private string sWatchDogEnabled = "";
+		private string sContReadStatus = "";
+		private string sContWriteStatus = "";
+		private string sWatchDogStatus = "";
 		private int storedDacValue = -1;
 		private bool initDac = true;
 
@@ -70,8 +69,8 @@ namespace NSHWTesterUI
 
 			optDisplayModeDecimal.Checked = true;
 
-			//comboBox1_MouseWheel is supposed to disable mouse-wheel selection changes to a combo box
-			cmbLabelType.MouseWheel += new MouseEventHandler( comboBox1_MouseWheel );
+			//cmbLabelType_MouseWheel is supposed to disable mouse-wheel selection changes to a combo box
+			cmbLabelType.MouseWheel += new MouseEventHandler( cmbLabelType_MouseWheel );
 
 			// Switches are matched case-insensitively because each argument is upper-cased first.
 			foreach( string s in Environment.GetCommandLineArgs() )
@@ -183,7 +182,7 @@ namespace NSHWTesterUI
 				DataClient.UseSendThread = true;
 				DataClient.SendThreadDelay = 50;
 				DataClient.ClientToServerParameters.IsOkToCollect( true );
-				DataClient.connectToPort = 38002;                                    //UI -> HW
+				DataClient.connectToPort = HWTesterUIconnectPort;                                  //UI -> HW
 				DataClient.StartDataClient( null );
 				DataClient.serverAddress = address;
 				DataClient.StartConnect();
@@ -600,10 +599,10 @@ namespace NSHWTesterUI
 					string sKeyToTest = key.Replace( " ", "" );
 					foreach( string tag in tagWords )
 					{
-						string sTUC = tag.ToUpper().Replace( " ", "" );
-						if( sTUC.Contains( "!" ) )
+						string sUpperTag = tag.ToUpper().Replace( " ", "" );
+						if( sUpperTag.Contains( "!" ) )
 						{
-							if( sTUC.Replace( "!", "" ) == sKeyToTest )
+							if( sUpperTag.Replace( "!", "" ) == sKeyToTest )
 							{
 								retVal = false;
 								break;
@@ -877,7 +876,7 @@ namespace NSHWTesterUI
 		/// </summary>
 		private void timerDisplayUpdate_Tick( object sender, EventArgs e )
 		{
-			ForAllControls( this, ( ctrl ) => UpdataDataConnectionControls( ctrl ) );
+			ForAllControls( this, ( ctrl ) => UpdateDataConnectionControls( ctrl ) );
 
 			if( DataClient.IsAlive() )
 			{
@@ -894,7 +893,7 @@ namespace NSHWTesterUI
 			}
 		}
 
-		private void UpdataDataConnectionControls( Control cntrl )
+		private void UpdateDataConnectionControls( Control cntrl )
 		{
 			Type cntrlType = cntrl.GetType();
 
@@ -921,7 +920,7 @@ namespace NSHWTesterUI
 				}
 				catch( System.IO.IOException e )
 				{
-					MessageBox.Show( "ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name.ToString() + " \n" + e.Message );
+					MessageBox.Show( "ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name + " \n" + e.Message );
 				}
 			}
 			else if( cntrlType == typeof( DataConnectionControls.SwitchSimCntrlDC ) )
@@ -936,7 +935,7 @@ namespace NSHWTesterUI
 				}
 				catch
 				{
-					MessageBox.Show( "ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name.ToString() );
+					MessageBox.Show( "ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name );
 				}
 			}
 			else if( cntrlType == typeof( DataConnectionControls.TextBoxDC ) )
@@ -981,7 +980,7 @@ namespace NSHWTesterUI
 					}
 					catch
 					{
-						MessageBox.Show( "ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name.ToString() );
+						MessageBox.Show( "ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name );
 					}
 				}
 			}
@@ -1040,7 +1039,7 @@ namespace NSHWTesterUI
 					}
 					catch
 					{
-						MessageBox.Show( "ClientToServerParameters.GetValue failed. Parameter Name:" + cntrl.Name.ToString() );
+						MessageBox.Show( "ClientToServerParameters.GetValue failed. Parameter Name:" + cntrl.Name );
 					}
 				}
 			}

@@ -9,7 +9,7 @@ namespace NSHWTesterUI
 {
     public partial class HWTesterUI :System.Windows.Forms.Form
     {
-        #region sommetning else
+        #region VMC2 labels
 
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace NSHWTesterUI
         }
         #endregion
 
-        #region Disposed Members and Enums
+        #region Enums
 
         /// <summary>
         /// Explicit values let these members be cast to and from integers.

@@ -27,7 +27,7 @@ namespace SimUI
                 // The port is set before StartDataClient. The server address is parsed from the
                 // text box before the client is started and assigned just before StartConnect. An
                 // address that does not parse leaves the client unstarted.
-                DataClient.connectToPort = 38002;
+                DataClient.connectToPort = HWTesterUIconnectPort;
                 IPAddress serverAddress;
                 if (!IPAddress.TryParse(txtIpAddress.Text, out serverAddress))
                 {

@@ -435,9 +435,9 @@ namespace SimUI
 		private DataConnectionControls.CheckBoxDC chkSpareOutput_P56;
 		private DataConnectionControls.CheckBoxDC chkCoolantThruSpindle;
 
-		private string sContReadEnabled = "";
-		private string sContWriteEnabled = "";
-        private string sWatchDogEnabled = "";
+		private string sContReadStatus = "";
+		private string sContWriteStatus = "";
+        private string sWatchDogStatus = "";
 
 		/// <summary>
 		/// This dictionary stores the default text of every label on the UI. Its used to
@@ -465,7 +465,7 @@ namespace SimUI
 			DataClient.OnRecvEvent += new DataClient.RecvEventHandler(UpdateRecvEvent);
 			//Initialize...
 			optDisplayModeDecimal.Checked = true;
-			cmbLabelType.MouseWheel += new MouseEventHandler(comboBox1_MouseWheel);
+			cmbLabelType.MouseWheel += new MouseEventHandler(cmbLabelType_MouseWheel);
 
 			// Read the command line args to check for command line taget translation value and IP address
 			string[] arguments = Environment.GetCommandLineArgs();

@@ -25,7 +25,7 @@ namespace SimUI
         {
             // The display refresh runs on every tick, connected or not, so controls show whatever
             // the client last received.
-            ForAllControls(this, UpdataDataConnectionControls);
+            ForAllControls(this, UpdateDataConnectionControls);
 
             // Make sure we are connected
             if (DataClient.IsAlive())
@@ -52,7 +52,7 @@ namespace SimUI
         }
 
         // Only updata server parameters, no send is needed (intentionally do not run sendData())
-        void UpdataDataConnectionControls(Control cntrl)
+        void UpdateDataConnectionControls(Control cntrl)
         {
             // This is an exact type comparison, so a class derived from RadioButtonDC,
             // SwitchSimCntrlDC or TextBoxDC matches none of the branches and is left untouched.
@@ -89,7 +89,7 @@ namespace SimUI
                 {
                     // Only IOException is caught here, so other exceptions from this branch leave
                     // the handler, unlike the catch-all branches below.
-                    MessageBox.Show("ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name.ToString() + " \n" + e.Message);
+                    MessageBox.Show("ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name + " \n" + e.Message);
                 }
             }
             else if (ControlType == typeof(SwitchSimCntrlDC))
@@ -106,7 +106,7 @@ namespace SimUI
                 }
                 catch
                 {
-                    MessageBox.Show("ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name.ToString());
+                    MessageBox.Show("ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name);
                 }
             }
             else if (ControlType == typeof(TextBoxDC))
@@ -154,7 +154,7 @@ namespace SimUI
                    }
                     catch
                     {
-                        MessageBox.Show("ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name.ToString());
+                        MessageBox.Show("ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name);
                     }
                 }
             }
@@ -221,7 +221,7 @@ namespace SimUI
                     }
                     catch
                     {
-                        MessageBox.Show("ClientToServerParameters.GetValue failed. Parameter Name:" + cntrl.Name.ToString());
+                        MessageBox.Show("ClientToServerParameters.GetValue failed. Parameter Name:" + cntrl.Name);
                     }
                 }
             }
@@ -252,11 +252,11 @@ namespace SimUI
         /// <summary>
         /// Sets BackColor, with the same marshalling and change check as SetText.
         /// </summary>
-        public void SetTextColor(Color val, Control c)
+        public void SetBackColor(Color val, Control c)
         {
             if (c.InvokeRequired)
             {
-                c.Invoke((MethodInvoker)delegate { SetTextColor(val, c); });
+                c.Invoke((MethodInvoker)delegate { SetBackColor(val, c); });
             }
             else
             {
@@ -340,7 +340,7 @@ namespace SimUI
                 status = status + "Recv Port : " + DataClient.dataPortRecv.ToString();
                 SetText(status, txtConnectionStatus);
                 // The Control background clears the yellow "Not Connected!" warning.
-                SetTextColor(SystemColors.Control, txtConnectionStatus);
+                SetBackColor(SystemColors.Control, txtConnectionStatus);
 
                 // Update our status
                 connectionStatus = (ConnectionStatus.CONNECTED);
@@ -351,7 +351,7 @@ namespace SimUI
             {
                 // Indicate we are not connected
                 SetText("Not Connected!", txtConnectionStatus);
-                SetTextColor(Color.Yellow, txtConnectionStatus);
+                SetBackColor(Color.Yellow, txtConnectionStatus);
 
                 connectionStatus = (ConnectionStatus.NOT_CONNECTED);
             }
@@ -546,13 +546,13 @@ namespace SimUI
                 }
                 catch (System.IO.IOException e)
                 {
-                    MessageBox.Show("ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name.ToString() + " \n" + e.Message);
+                    MessageBox.Show("ServerToClientParameters.GetValue failed. Parameter Name:" + cntrl.Name + " \n" + e.Message);
                 }
             }
         }
 
 
-        private void comboBox1_MouseWheel(object sender, MouseEventArgs e)
+        private void cmbLabelType_MouseWheel(object sender, MouseEventArgs e)
         {
             // Disable wheel rotation of the combo box to prevent accidental changes
             ((HandledMouseEventArgs)e).Handled = true;
@@ -568,7 +568,7 @@ namespace SimUI
         {
             // The suffix is empty when the feature is enabled, so the group header lists only
             // disabled features.
-            sContReadEnabled = (chkEnableContRegReading.Checked) ? "" : " - Reading DISABLED";
+            sContReadStatus = (chkEnableContRegReading.Checked) ? "" : " - Reading DISABLED";
             UpdateLowLevelStatusText();
             // Also runs the shared check-box handler for this control's data connection.
             chkCheckBoxDC_CheckedChanged(sender, e);
@@ -576,14 +576,14 @@ namespace SimUI
 
         private void chkEnableContRegWriting_CheckedChanged(object sender, EventArgs e)
         {
-            sContWriteEnabled = (chkEnableContRegWriting.Checked) ? "" : " - Writing DISABLED";
+            sContWriteStatus = (chkEnableContRegWriting.Checked) ? "" : " - Writing DISABLED";
             UpdateLowLevelStatusText();
             chkCheckBoxDC_CheckedChanged(sender, e);
         }
 
         private void chkServiceWatchdog_CheckedChanged(object sender, EventArgs e)
         {
-            sWatchDogEnabled = (chkServiceWatchdog.Checked) ? "" : " - Watch-dog DISABLED";
+            sWatchDogStatus = (chkServiceWatchdog.Checked) ? "" : " - Watch-dog DISABLED";
             UpdateLowLevelStatusText();
             chkCheckBoxDC_CheckedChanged(sender, e);
         }
@@ -591,7 +591,7 @@ namespace SimUI
         void UpdateLowLevelStatusText()
         {
             string sStatTxt = "";
-            sStatTxt +=sContReadEnabled + sContWriteEnabled + sWatchDogEnabled;
+            sStatTxt +=sContReadStatus + sContWriteStatus + sWatchDogStatus;
             // Example: with reading and watchdog off this gives "Low Level Control  - Reading
             // DISABLED - Watch-dog DISABLED", with two spaces after "Control".
             cgrbLowLevelControl.Text = "Low Level Control " + sStatTxt;
