@@ -206,8 +206,8 @@ namespace DisableEnableNIC {
 				+ allNetworkAdapters.Count + " network adapters found.\r\n\r\n";
 
 			foreach(NetworkAdapter adapter in allNetworkAdapters) {
-				foreach(string str in NetworkAdapter.QueryNames) {
-					info = info + str + ": " + adapter.Props[str] + "\r\n";
+				foreach(string propertyName in NetworkAdapter.QueryNames) {
+					info = info + propertyName + ": " + adapter.Props[propertyName] + "\r\n";
 				}
 				info = info + "\r\n";
 			}

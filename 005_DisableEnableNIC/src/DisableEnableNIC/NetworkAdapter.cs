@@ -217,20 +217,20 @@ namespace DisableEnableNIC {
 			foreach(ManagementObject queryObj in queryCollection) {
 				try {
 					NetworkAdapter adapter = new NetworkAdapter();
-					foreach(string str in NetworkAdapter.QueryNames) {
+					foreach(string propertyName in NetworkAdapter.QueryNames) {
 						// Null values become "Unknown", so every QueryNames key exists. An empty
 						// name1 or name2 therefore never matches an adapter without a connection
 						// name.
-						string str1 = "Unknown";
-						if(queryObj[str] != null) {
-							str1 = queryObj[str].ToString();
+						string value = "Unknown";
+						if(queryObj[propertyName] != null) {
+							value = queryObj[propertyName].ToString();
 						}
 
-						adapter.Props.Add(str, str1);
+						adapter.Props.Add(propertyName, value);
 					}
 
 					adapter.DeviceId = Convert.ToInt32(adapter.Props["DeviceID"]);
-					adapter.NetConnectionID = adapter.Props["NetConnectionID"].ToString();
+					adapter.NetConnectionID = adapter.Props["NetConnectionID"];
 
 					ret.Add(adapter);
 				} catch(NullReferenceException) {

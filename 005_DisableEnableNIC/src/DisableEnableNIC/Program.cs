@@ -50,10 +50,10 @@ namespace DisableEnableNIC
             dialog.useRegistry = true;
           }
           if(arg == "/NAME1") {
-            dialog.name1 = args[i + 1].ToString();
+            dialog.name1 = args[i + 1];
           }
           if(arg == "/NAME2") {
-            dialog.name2 = args[i + 1].ToString();
+            dialog.name2 = args[i + 1];
           }
         }
       }
@@ -80,36 +80,36 @@ namespace DisableEnableNIC
           valueName = "Enable";
         }
         
-        object vol = sKey.GetValue(valueName);
+        object switches = sKey.GetValue(valueName);
         // The value is read as a multi-string. Each entry is split on single quotes, so "/ID '3'"
         // gives the key "/ID ", trailing space included, and the value "3".
-        foreach(string s in (vol as string[]) ?? new string[0]) {
-          string[] arg = s.Split('\'');
-          string k = arg[0].ToUpper();
+        foreach(string entry in (switches as string[]) ?? new string[0]) {
+          string[] parts = entry.Split('\'');
+          string switchName = parts[0].ToUpper();
           // A /ID given on the command line wins over the registry one.
-          if(k == "/ID " && dialog.SlaveID == -1) {
-            dialog.SlaveID = Convert.ToInt32(arg[1]);
+          if(switchName == "/ID " && dialog.SlaveID == -1) {
+            dialog.SlaveID = Convert.ToInt32(parts[1]);
           }
-          if(k == "/ID1 ") {
-            dialog.SlaveID1 = Convert.ToInt32(arg[1]);
+          if(switchName == "/ID1 ") {
+            dialog.SlaveID1 = Convert.ToInt32(parts[1]);
           }
-          if(k == "/ID2 ") {
-            dialog.SlaveID2 = Convert.ToInt32(arg[1]);
+          if(switchName == "/ID2 ") {
+            dialog.SlaveID2 = Convert.ToInt32(parts[1]);
           }
-          if(k == "/NOWARNING") {
+          if(switchName == "/NOWARNING") {
             dialog.noWarning = true;
           }
-          if(k == "/NOSHUTDOWN") {
+          if(switchName == "/NOSHUTDOWN") {
             dialog.noShutdown = true;
           }
-          if(k == "/DISPLAY") {
+          if(switchName == "/DISPLAY") {
             dialog.displayInfo = true;
           }
-          if(k == "/NAME1 ") {
-            dialog.name1 = arg[1];
+          if(switchName == "/NAME1 ") {
+            dialog.name1 = parts[1];
           }
-          if(k == "/NAME2 ") {
-            dialog.name2 = arg[1];
+          if(switchName == "/NAME2 ") {
+            dialog.name2 = parts[1];
           }
         }        
       }

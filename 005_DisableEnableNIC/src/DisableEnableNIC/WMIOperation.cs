@@ -6,11 +6,10 @@ namespace DisableEnableNIC {
 		/// <summary>
 		/// Runs the WQL query in the default root\cimv2 namespace; callers enumerate the result.
 		/// </summary>
-		public static ManagementObjectCollection WMIQuery(string strwQuery) {
-			ObjectQuery oQuery = new ObjectQuery(strwQuery);
+		public static ManagementObjectCollection WMIQuery(string wqlQuery) {
+			ObjectQuery oQuery = new ObjectQuery(wqlQuery);
 			ManagementObjectSearcher mos = new ManagementObjectSearcher(oQuery);
-			ManagementObjectCollection moc = mos.Get();
-			return moc;
+			return mos.Get();
 		}
 	}
 }
