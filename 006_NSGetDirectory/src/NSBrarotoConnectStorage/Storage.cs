@@ -218,8 +218,7 @@ namespace NSBrarotoConnectStorage
         /// in step.
         /// </summary>
         static public string GetTempStoragePath() {
-            string tempDirectory = Path.GetTempPath() + "BrarotoConnect\\";
-            return tempDirectory;
+            return Path.GetTempPath() + "BrarotoConnect\\";
         }
 
         //Clear contents of the temp folder
@@ -630,8 +629,7 @@ namespace NSBrarotoConnectStorage
             using (GetObjectResponse response = s3Client.GetObject(request))
             using (System.IO.MemoryStream memoryStream = new System.IO.MemoryStream())
             {
-                System.IO.StreamReader reader = new System.IO.StreamReader(response.ResponseStream);
-                reader.BaseStream.CopyTo(memoryStream);
+                response.ResponseStream.CopyTo(memoryStream);
                 responseBytes = memoryStream.ToArray();
             }
 
@@ -763,8 +761,8 @@ namespace NSBrarotoConnectStorage
         /// </summary>
         static public bool IsFileExists(string guid)
         {
-            string destPath = StoragePath + "/" + guid;
-            return File.Exists(destPath);
+            string sourcePath = StoragePath + "/" + guid;
+            return File.Exists(sourcePath);
         }
 
         static public bool IsFileLocked(FileInfo file)
@@ -792,18 +790,14 @@ namespace NSBrarotoConnectStorage
 
         static public string ReadTextFromBucket(string guid)
         {
-            string responseBody;
-            string destPath = StoragePath + "/" + guid;
-            responseBody = File.ReadAllText(destPath);
-            return responseBody;
+            string sourcePath = StoragePath + "/" + guid;
+            return File.ReadAllText(sourcePath);
         }
 
         static public byte[] ReadFromBucket(string guid)
         {
-            byte[] responseBytes = null;
-            string destPath = StoragePath + "/" + guid;
-            responseBytes = File.ReadAllBytes(destPath);
-            return responseBytes;
+            string sourcePath = StoragePath + "/" + guid;
+            return File.ReadAllBytes(sourcePath);
         }
     }
 }
