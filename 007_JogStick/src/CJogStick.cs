@@ -73,8 +73,8 @@ namespace JogStick
         private PathGradientBrush gradientBrush;
         private SolidBrush backBrush;
         private Pen outerPen, linePen, blackPen;
-        private int ButtonRadius;
-        private int ControlRadius;
+        private int ButtonDiameter;
+        private int ControlDiameter;
 
         private string[] JogStickLabelNames = { "X+", "X-", "Y+", "Y-", "Z+", "Z-" };
         private Label lblRight = new Label(), lblLeft = new Label(), lblTop = new Label(), lblBottom = new Label();
@@ -126,7 +126,7 @@ namespace JogStick
             this.Controls.Add(lblBottom);
             // The event is raised once at load so subscribers start from Centered/Released. Only
             // handlers attached before the control loads receive it.
-            JoyStickPositionEvent(JogStickPositionValue.Centered, JogStickState.Released);
+            RaiseJogStickPosition(JogStickPositionValue.Centered, JogStickState.Released);
             // The label handlers tell the labels apart by these names, so the strings must match
             // the checks in label_MouseDown.
             lblRight.Name = "lblRight";
@@ -146,13 +146,13 @@ namespace JogStick
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            GraphicsPath mousePath = new GraphicsPath();
-            mousePath.AddEllipse((this.Width - ButtonRadius) / 2,
-                                (this.Height - ButtonRadius) / 2,
-                                 ButtonRadius, ButtonRadius);
+            GraphicsPath knobPath = new GraphicsPath();
+            knobPath.AddEllipse((this.Width - ButtonDiameter) / 2,
+                                (this.Height - ButtonDiameter) / 2,
+                                 ButtonDiameter, ButtonDiameter);
             // A drag starts only when the press lands inside the knob circle at the centre of the
             // control. Presses elsewhere leave the state unchanged.
-            if (!mousePath.IsVisible(e.Location)) return;
+            if (!knobPath.IsVisible(e.Location)) return;
             MouseDownPos = e.Location;
             MouseCurrPos = e.Location;
             MousePositionLast = e.Location;
@@ -171,7 +171,7 @@ namespace JogStick
             state = JogStickState.Released;
             // Centered is raised on every mouse up, including one that follows a press outside the
             // knob.
-            JoyStickPositionEvent(JogStickPositionValue.Centered, state);
+            RaiseJogStickPosition(JogStickPositionValue.Centered, state);
             this.Invalidate();
         }
 
@@ -226,56 +226,56 @@ namespace JogStick
         {
             // Both values are used as diameters in the ellipse bounds. With Width 84 and
             // LabelWidth 24 this gives 84 - 50 - 5 = 29, leaving room for a label on each side.
-            ControlRadius = this.Width - (LabelWidth * 2 + 2)  - 5 ;
-            // ButtonRatio is a percentage of ControlRadius, truncated to an int. For example, 29 *
+            ControlDiameter = this.Width - (LabelWidth * 2 + 2)  - 5 ;
+            // ButtonRatio is a percentage of ControlDiameter, truncated to an int. For example, 29 *
             // 65 / 100 = 18.85 becomes 18.
-            ButtonRadius = (int)(ControlRadius * (double)ButtonRatio / 100);
+            ButtonDiameter = (int)(ControlDiameter * (double)ButtonRatio / 100);
             DrawJogStick(e.Graphics);
         }
 
         private void DrawJogStick(Graphics displayGraphics)
         {
-            int radiusX, radiusY;
-            // This is the centre of the offscreen bitmap, which is ControlRadius + 4 pixels square
+            int centerX, centerY;
+            // This is the centre of the offscreen bitmap, which is ControlDiameter + 4 pixels square
             // and holds the base plus its outline.
-            radiusX = ControlRadius / 2 + 2;
-            radiusY = ControlRadius / 2 + 2;
+            centerX = ControlDiameter / 2 + 2;
+            centerY = ControlDiameter / 2 + 2;
             // The clamp must run before the offsets are read, or the knob is drawn past the edge.
             CheckMousePosition();
             int offsetX = MouseCurrPos.X - MouseDownPos.X;
             int offsetY = MouseCurrPos.Y - MouseDownPos.Y;
 
-            Image img = new Bitmap(ControlRadius + 4, ControlRadius + 4);
-            Graphics displayImage = Graphics.FromImage(img);
-            displayImage.SmoothingMode = SmoothingMode.AntiAlias;
+            Image bitmap = new Bitmap(ControlDiameter + 4, ControlDiameter + 4);
+            Graphics bitmapGraphics = Graphics.FromImage(bitmap);
+            bitmapGraphics.SmoothingMode = SmoothingMode.AntiAlias;
 
             // The gradient path is 2 pixels larger on every side than the knob it fills, so the
             // fill stays clear of the edge colour.
-            GraphicsPath mousePath = new GraphicsPath();
-            mousePath.AddEllipse(radiusX - ButtonRadius / 2 + offsetX - 2,
-                                 radiusY - ButtonRadius / 2 + offsetY - 2,
-                                 ButtonRadius + 4, ButtonRadius + 4);
+            GraphicsPath knobPath = new GraphicsPath();
+            knobPath.AddEllipse(centerX - ButtonDiameter / 2 + offsetX - 2,
+                                 centerY - ButtonDiameter / 2 + offsetY - 2,
+                                 ButtonDiameter + 4, ButtonDiameter + 4);
 
             // Brushes and pens are made for each paint with the current colours and released at
             // the end. That is why the colour setters only need to invalidate.
-            BrushesAndPens(true,mousePath);
+            BrushesAndPens(true,knobPath);
 
-            displayImage.FillEllipse(backBrush, radiusX - (ControlRadius / 2), 
-                                     radiusY - (ControlRadius / 2), ControlRadius, ControlRadius);
+            bitmapGraphics.FillEllipse(backBrush, centerX - (ControlDiameter / 2), 
+                                     centerY - (ControlDiameter / 2), ControlDiameter, ControlDiameter);
             if (ShowLines)
                  {
-                displayImage.DrawLine(linePen, radiusX, radiusY - ControlRadius / 2, radiusX, radiusY + ControlRadius / 2);
-                displayImage.DrawLine(linePen, radiusX - ControlRadius / 2, radiusY, radiusX + ControlRadius / 2, radiusY);
+                bitmapGraphics.DrawLine(linePen, centerX, centerY - ControlDiameter / 2, centerX, centerY + ControlDiameter / 2);
+                bitmapGraphics.DrawLine(linePen, centerX - ControlDiameter / 2, centerY, centerX + ControlDiameter / 2, centerY);
                  }
-            displayImage.DrawEllipse(outerPen, radiusX - (ControlRadius / 2)-1, radiusY - (ControlRadius / 2)-1, ControlRadius+1, ControlRadius+1);
+            bitmapGraphics.DrawEllipse(outerPen, centerX - (ControlDiameter / 2)-1, centerY - (ControlDiameter / 2)-1, ControlDiameter+1, ControlDiameter+1);
 
-            displayImage.FillEllipse(gradientBrush, radiusX - ButtonRadius / 2 + offsetX, 
-                                     radiusY - ButtonRadius / 2 + offsetY, ButtonRadius, ButtonRadius);
+            bitmapGraphics.FillEllipse(gradientBrush, centerX - ButtonDiameter / 2 + offsetX, 
+                                     centerY - ButtonDiameter / 2 + offsetY, ButtonDiameter, ButtonDiameter);
             // The bitmap is drawn centred on the control, shifted by 4 pixels up and to the left.
-            Rectangle destRect = new Rectangle(this.Width / 2 - ControlRadius / 2 - 4, this.Height / 2 - ControlRadius / 2 - 4, ControlRadius + 4, ControlRadius + 4);
-            displayGraphics.DrawImageUnscaled(img, destRect.X, destRect.Y);
-            img.Dispose();
-            DrawLabels(displayImage);
+            Rectangle destRect = new Rectangle(this.Width / 2 - ControlDiameter / 2 - 4, this.Height / 2 - ControlDiameter / 2 - 4, ControlDiameter + 4, ControlDiameter + 4);
+            displayGraphics.DrawImageUnscaled(bitmap, destRect.X, destRect.Y);
+            bitmap.Dispose();
+            DrawLabels(bitmapGraphics);
             BrushesAndPens(false, null);
         }
 
@@ -302,7 +302,7 @@ namespace JogStick
                 lblRight.TextAlign = ContentAlignment.MiddleCenter;
                 // The right and bottom labels sit just outside the base circle. The left and top
                 // labels are shifted by their own size plus 3 pixels.
-                lblRight.Location = new Point(centerX + (ControlRadius / 2) + 1, centerY - (labelHeight / 2) - 2);
+                lblRight.Location = new Point(centerX + (ControlDiameter / 2) + 1, centerY - (labelHeight / 2) - 2);
             }
             if (lblLeft.Visible)
             {
@@ -311,7 +311,7 @@ namespace JogStick
                 lblLeft.BorderStyle = BorderStyle.FixedSingle;
                 lblLeft.Size = new Size(labelWidth, labelHeight);
                 lblLeft.TextAlign = ContentAlignment.MiddleCenter;
-                lblLeft.Location = new Point(centerX - (ControlRadius / 2) - labelWidth -3, centerY - (labelHeight / 2) - 2);
+                lblLeft.Location = new Point(centerX - (ControlDiameter / 2) - labelWidth -3, centerY - (labelHeight / 2) - 2);
             }
             if (lblTop.Visible)
             {
@@ -320,7 +320,7 @@ namespace JogStick
                 lblTop.BorderStyle = BorderStyle.FixedSingle;
                 lblTop.Size = new Size(labelWidth, labelHeight);
                 lblTop.TextAlign = ContentAlignment.MiddleCenter;
-                lblTop.Location = new Point(centerX - (labelWidth / 2), centerY - (ControlRadius / 2) - labelHeight -3);
+                lblTop.Location = new Point(centerX - (labelWidth / 2), centerY - (ControlDiameter / 2) - labelHeight -3);
             }
             if (lblBottom.Visible)
             {
@@ -329,7 +329,7 @@ namespace JogStick
                 lblBottom.BorderStyle = BorderStyle.FixedSingle;
                 lblBottom.Size = new Size(labelWidth, labelHeight);
                 lblBottom.TextAlign = ContentAlignment.MiddleCenter;
-                lblBottom.Location = new Point(centerX - (labelWidth / 2), centerY + (ControlRadius / 2) + 1);
+                lblBottom.Location = new Point(centerX - (labelWidth / 2), centerY + (ControlDiameter / 2) + 1);
             }
         }
 
@@ -358,7 +358,7 @@ namespace JogStick
         }
 
         /// <summary>
-        /// Clamps the knob to its travel limit of (ControlRadius - ButtonRadius) / 2 on the locked
+        /// Clamps the knob to its travel limit of (ControlDiameter - ButtonDiameter) / 2 on the locked
         /// axis and reports the edge it reached. With 29 and 18 the knob stops at -5 on the left
         /// and top and at +6 on the right and bottom.
         /// </summary>
@@ -369,31 +369,31 @@ namespace JogStick
 
             // OnMouseMove resets MouseCurrPos from the pointer on every move, so each move past an
             // edge raises the event again, and the clamp pulls the knob back each time.
-            if (offsetX < -(ControlRadius - ButtonRadius) / 2 &&
+            if (offsetX < -(ControlDiameter - ButtonDiameter) / 2 &&
                 direction == JogStickMovement.Horizontal)
             {
-                MouseCurrPos.X = MouseDownPos.X - (ControlRadius - ButtonRadius) / 2;
-                JoyStickPositionEvent(JogStickPositionValue.PositionLeft, state);
+                MouseCurrPos.X = MouseDownPos.X - (ControlDiameter - ButtonDiameter) / 2;
+                RaiseJogStickPosition(JogStickPositionValue.PositionLeft, state);
             }
-            if (offsetY < -(ControlRadius - ButtonRadius) / 2 &&
+            if (offsetY < -(ControlDiameter - ButtonDiameter) / 2 &&
                 direction == JogStickMovement.Vertical)
             {
-                MouseCurrPos.Y = MouseDownPos.Y - (ControlRadius - ButtonRadius) / 2;
-                JoyStickPositionEvent(JogStickPositionValue.PositionTop, state);
+                MouseCurrPos.Y = MouseDownPos.Y - (ControlDiameter - ButtonDiameter) / 2;
+                RaiseJogStickPosition(JogStickPositionValue.PositionTop, state);
             }
             // The right and bottom limits are one pixel further out than the left and top ones. A
             // change to either side must be mirrored in label_MouseDown.
-            if (offsetX > (ControlRadius - ButtonRadius) / 2 + 1 &&
+            if (offsetX > (ControlDiameter - ButtonDiameter) / 2 + 1 &&
                 direction == JogStickMovement.Horizontal)
             {
-                MouseCurrPos.X = MouseDownPos.X + (ControlRadius - ButtonRadius) / 2 + 1;
-                JoyStickPositionEvent(JogStickPositionValue.PositionRight, state);
+                MouseCurrPos.X = MouseDownPos.X + (ControlDiameter - ButtonDiameter) / 2 + 1;
+                RaiseJogStickPosition(JogStickPositionValue.PositionRight, state);
             }
-            if (offsetY > (ControlRadius - ButtonRadius) / 2 + 1 &&
+            if (offsetY > (ControlDiameter - ButtonDiameter) / 2 + 1 &&
                 direction == JogStickMovement.Vertical)
             {
-                MouseCurrPos.Y = MouseDownPos.Y + (ControlRadius - ButtonRadius) / 2 + 1;
-                JoyStickPositionEvent(JogStickPositionValue.PositionBottom, state);
+                MouseCurrPos.Y = MouseDownPos.Y + (ControlDiameter - ButtonDiameter) / 2 + 1;
+                RaiseJogStickPosition(JogStickPositionValue.PositionBottom, state);
             }
         }
 
@@ -416,7 +416,7 @@ namespace JogStick
         /// The event is raised with a null sender, so handlers can't use the sender to tell
         /// controls apart.
         /// </summary>
-        private void JoyStickPositionEvent(JogStickPositionValue position, JogStickState state)
+        private void RaiseJogStickPosition(JogStickPositionValue position, JogStickState state)
         {
             if (JogStickPosition != null)
             {
@@ -434,23 +434,23 @@ namespace JogStick
             Label l = sender as Label;
             if (l.Name == "lblRight")
             {
-                MouseCurrPos.X = MouseDownPos.X + (ControlRadius - ButtonRadius) / 2 + 1;
-                JoyStickPositionEvent(JogStickPositionValue.PositionRight, state);
+                MouseCurrPos.X = MouseDownPos.X + (ControlDiameter - ButtonDiameter) / 2 + 1;
+                RaiseJogStickPosition(JogStickPositionValue.PositionRight, state);
             }
             if (l.Name == "lblBottom")
             {
-                MouseCurrPos.Y = MouseDownPos.Y + (ControlRadius - ButtonRadius) / 2 + 1;
-                JoyStickPositionEvent(JogStickPositionValue.PositionBottom, state);
+                MouseCurrPos.Y = MouseDownPos.Y + (ControlDiameter - ButtonDiameter) / 2 + 1;
+                RaiseJogStickPosition(JogStickPositionValue.PositionBottom, state);
             }
             if (l.Name == "lblTop")
             {
-                MouseCurrPos.Y = MouseDownPos.Y - (ControlRadius - ButtonRadius) / 2;
-                JoyStickPositionEvent(JogStickPositionValue.PositionTop, state);
+                MouseCurrPos.Y = MouseDownPos.Y - (ControlDiameter - ButtonDiameter) / 2;
+                RaiseJogStickPosition(JogStickPositionValue.PositionTop, state);
             }
             if (l.Name == "lblLeft")
             {
-                MouseCurrPos.X = MouseDownPos.X - (ControlRadius - ButtonRadius) / 2;
-                JoyStickPositionEvent(JogStickPositionValue.PositionLeft, state);
+                MouseCurrPos.X = MouseDownPos.X - (ControlDiameter - ButtonDiameter) / 2;
+                RaiseJogStickPosition(JogStickPositionValue.PositionLeft, state);
             }
             // Setting mouseIsDown lets OnMouseMove treat later moves as a drag, but the axis is
             // not locked here.
@@ -465,7 +465,7 @@ namespace JogStick
         private void label_MouseUp(object sender, MouseEventArgs e)
         {
             MouseCurrPos = MouseDownPos;
-            JoyStickPositionEvent(JogStickPositionValue.Centered, state);
+            RaiseJogStickPosition(JogStickPositionValue.Centered, state);
             mouseIsDown = false;
             this.Invalidate();
         }
