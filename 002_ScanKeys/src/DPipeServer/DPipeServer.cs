@@ -38,9 +38,9 @@ namespace DPipeServer
             {
                 //Connect to the pipe and write a 'EXIT' command.
                 string quitcmd = "EXIT ";
-                byte[] x = new byte[1024];
+                byte[] replyBuffer = new byte[1024];
                 UInt32 nbytesread;
-                W32Pipes.NamedPipe.CallNamedPipe(m_CmdProc.ServerName, quitcmd, (UInt32)quitcmd.Length, x, (UInt32)x.Length, out nbytesread, 0);
+                W32Pipes.NamedPipe.CallNamedPipe(m_CmdProc.ServerName, quitcmd, (UInt32)quitcmd.Length, replyBuffer, (UInt32)replyBuffer.Length, out nbytesread, 0);
             }
         }
 

@@ -210,8 +210,7 @@ namespace FrontPanelInterface
         }
         public string ReadLine()
         {
-            string s = ComPort.ReadLine();
-            return s;
+            return ComPort.ReadLine();
         }
         public void WriteLine(string msg)
         {
@@ -278,7 +277,7 @@ namespace FrontPanelInterface
         public void SendKeyToClient(sKeyState k)
         {
             // check to see if this is a run key or a program key
-            IntPtr wParam = (IntPtr)0;
+            IntPtr lParam = (IntPtr)0;
             IntPtr PwParam = (IntPtr)0;
             IntPtr RwParam = (IntPtr)0;
             uint lmessage = 0;
@@ -286,13 +285,13 @@ namespace FrontPanelInterface
             // UpDown true means released ('U'), so it selects the key-up messages.
             if (k.UpDown)
             {
-                lmessage = (uint)Win32.WM_KEYUP;
-                swi_message = (uint)Win32.SWI_KEYUP;
+                lmessage = Win32.WM_KEYUP;
+                swi_message = Win32.SWI_KEYUP;
             }
             else
             {
-                lmessage = (uint)Win32.WM_KEYDOWN;
-                swi_message = (uint)Win32.SWI_KEYDOWN;
+                lmessage = Win32.WM_KEYDOWN;
+                swi_message = Win32.SWI_KEYDOWN;
             }
 
             // Panel 'R' passes KeyMsgProc but matches neither branch, so both codes stay 0 and the
@@ -332,7 +331,7 @@ namespace FrontPanelInterface
             {
                 // Key code 333 on key-down, with a CLASS_CURRENT client, sets the named event;
                 // nothing here resets it.
-                if ((lmessage == (uint)Win32.WM_KEYDOWN) && (PwParam.ToInt32() == 333) && (KeyScannerUI.ClientAppType == (IntPtr)Win32.CLASS_CURRENT))
+                if ((lmessage == Win32.WM_KEYDOWN) && (PwParam.ToInt32() == 333) && (KeyScannerUI.ClientAppType == (IntPtr)Win32.CLASS_CURRENT))
                 {
                     m_ModeKeyStateEvent.Set(); // special case for current control panel
                 }
@@ -344,7 +343,7 @@ namespace FrontPanelInterface
             }
             // The broadcast goes out even with no client handle; its lParam is always 0, and
             // RwParam is 0 for cells with no run key.
-            PostAndShowBroadCast(swi_message, RwParam, wParam);
+            PostAndShowBroadCast(swi_message, RwParam, lParam);
         }
 
         public void SendDigiInToClient(sIntVal din)
@@ -441,30 +440,30 @@ namespace FrontPanelInterface
             if (msg.Length > 4)
             {
                 int Index = 0;
-                char c = msg[Index++];
-                char d = msg[Index++];
+                char msgType = msg[Index++];
+                char upDown = msg[Index++];
                 Index++;
-                char e = msg[Index++];
-                char f = msg[Index];
+                char rowChar = msg[Index++];
+                char colChar = msg[Index];
 
-                int iv, jv;
+                int row, col;
 
-                if (c == 'K')
+                if (msgType == 'K')
                 {
-                    if ((d == 'U') || (d == 'D'))
+                    if ((upDown == 'U') || (upDown == 'D'))
                     {
                         if ((KeyState.Panel == 'P') || (KeyState.Panel == 'R') || (KeyState.Panel == 'V'))
                         {
                             // A non-digit yields a value outside 0-7 and is rejected below.
-                            iv = e - (int)'0';
-                            jv = f - (int)'0';
-                            if ((iv >= 0) && (iv < 8) && (jv >= 0) && (jv < 8))
+                            row = rowChar - (int)'0';
+                            col = colChar - (int)'0';
+                            if ((row >= 0) && (row < 8) && (col >= 0) && (col < 8))
                             {
-                                KeyState.row = (short)iv;
-                                KeyState.col = (short)jv;
-                                KeyState.val = iv << 4;
-                                KeyState.val += jv;
-                                KeyState.UpDown = (d == 'U') ? true : false;
+                                KeyState.row = (short)row;
+                                KeyState.col = (short)col;
+                                KeyState.val = row << 4;
+                                KeyState.val += col;
+                                KeyState.UpDown = upDown == 'U';
                                 LastKeyMessage.str = msg;
                                 KeyState.changed = true;
                                 proc = 1;
@@ -486,33 +485,31 @@ namespace FrontPanelInterface
             if (msg.Length > 4)
             {
                 int Index = 0;
-                char c = msg[Index++];
-                char d = msg[Index++];
-                char e = msg[Index++];
-                string f = msg.Substring(Index, 2);
-                char g = msg[Index++];
-                char h = msg[Index];
+                char msgType = msg[Index++];
+                char direction = msg[Index++];
+                char separator = msg[Index++];
+                string hexDigits = msg.Substring(Index, 2);
 
-                int iv;
+                int value;
 
-                if (c == 'D')
+                if (msgType == 'D')
                 {
-                    if ((d == 'I') || (d == 'O'))
+                    if ((direction == 'I') || (direction == 'O'))
                     {
                         // Uri.IsHexDigit accepts 0-9, a-f and A-F, so int.Parse cannot fail here
                         // and the value is 0 to 255.
-                        if ((e == ' ') && (Uri.IsHexDigit(f[0])) && (Uri.IsHexDigit(f[1])))
+                        if ((separator == ' ') && (Uri.IsHexDigit(hexDigits[0])) && (Uri.IsHexDigit(hexDigits[1])))
                         {
-                            iv = int.Parse(f, System.Globalization.NumberStyles.HexNumber);
-                            if (d == 'I')
+                            value = int.Parse(hexDigits, System.Globalization.NumberStyles.HexNumber);
+                            if (direction == 'I')
                             {
-                                DigitalInState.val = iv;
+                                DigitalInState.val = value;
                                 DigitalInState.changed = true;
                                 proc = 1;
                             }
                             else
                             {
-                                DigitalOutState.val = iv;
+                                DigitalOutState.val = value;
                                 DigitalOutState.changed = true;
                                 proc = 2;
                             }
@@ -532,28 +529,28 @@ namespace FrontPanelInterface
             if (msg.Length > 5)
             {
                 int Index = 0;
-                char c = msg[Index++];
-                char d = msg[Index++];
-                string f = msg.Substring(Index, 4);
+                char msgType = msg[Index++];
+                char separator = msg[Index++];
+                string hexDigits = msg.Substring(Index, 4);
 
-                if (c == 'L')
+                if (msgType == 'L')
                 {
-                    if (d == ' ')
+                    if (separator == ' ')
                     {
-                        int i = 0;
+                        int notHex = 0;
                         Index = 0;
                         for (; Index < 4; Index++)
                         {
-                            if (!Uri.IsHexDigit(f[Index]))
+                            if (!Uri.IsHexDigit(hexDigits[Index]))
                             {
-                                i = 1;	// not a hex number
+                                notHex = 1;	// not a hex number
                                 break;
                             }
                         }
-                        if (i == 0)
+                        if (notHex == 0)
                         {
-                            int iv = int.Parse(f, System.Globalization.NumberStyles.HexNumber);
-                            LEDState.val = iv;
+                            int value = int.Parse(hexDigits, System.Globalization.NumberStyles.HexNumber);
+                            LEDState.val = value;
                             proc = 1;
                         }
                     }
