@@ -73,7 +73,7 @@ namespace DaldeMex
         /// </summary>
         private void PopulateContentList()
         {
-            #region Populate the TopicList GridView                            
+            #region Populate the ThumbnailList                            
             try
             {
                 string strSQL = GetSqlString(contentType);
@@ -197,39 +197,39 @@ namespace DaldeMex
                     Field2 FD = (Field2)recSet.Fields["FileData"];
 
                     const int MByte = 1024 * 1024;
-                    int fileBuffer = 4 * MByte;
+                    int chunkSize = 4 * MByte;
 
                     // Reading starts at offset 20, so the file written holds FieldSize - 20 bytes.
                     int intFileOffset = 20;
                     int intFileSize = FD.FieldSize;
-                    byte[] byteArray = new byte[fileBuffer];
+                    byte[] chunk = new byte[chunkSize];
 
                     // calculate file chunk size
-                    if ((intFileSize - intFileOffset) <= fileBuffer)
-                        fileBuffer = intFileSize - intFileOffset;
+                    if ((intFileSize - intFileOffset) <= chunkSize)
+                        chunkSize = intFileSize - intFileOffset;
 
                     // save VarBinaryField as a separate file (using each chunk)
                     while (intFileOffset < intFileSize)
                     {
                         // Example with FieldSize 10,485,780: 10,485,760 bytes are written as two
                         // 4,194,304-byte chunks and then a last chunk of 2,097,152.
-                        if ((intFileOffset + fileBuffer) <= intFileSize)
+                        if ((intFileOffset + chunkSize) <= intFileSize)
                         {
-                            byteArray = FD.GetChunk(intFileOffset, fileBuffer);
-                            intFileOffset += fileBuffer;
+                            chunk = FD.GetChunk(intFileOffset, chunkSize);
+                            intFileOffset += chunkSize;
 
                             // Write data to file
-                            bWriter.Write(byteArray, 0, fileBuffer);
+                            bWriter.Write(chunk, 0, chunkSize);
                         }
                         else
                         {
                             // last chunk needed
                             int lastChunk = intFileSize - intFileOffset;
-                            byteArray = FD.GetChunk(intFileOffset, lastChunk);
+                            chunk = FD.GetChunk(intFileOffset, lastChunk);
                             intFileOffset += lastChunk;
 
                             // Write data to file
-                            bWriter.Write(byteArray, 0, lastChunk);
+                            bWriter.Write(chunk, 0, lastChunk);
                         }
                     }
 
@@ -304,7 +304,7 @@ namespace DaldeMex
 
         protected void ThumbNail_Click(object sender, ImageClickEventArgs e)
         {
-            string ThumbNailKey = ((ImageButton)sender).CommandArgument.ToString();
+            string ThumbNailKey = ((ImageButton)sender).CommandArgument;
             
             string[] args;
             // The CommandArgument is expected as "fileName&LongDescription". Text with no '&'

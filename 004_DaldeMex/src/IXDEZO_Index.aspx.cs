@@ -32,8 +32,8 @@ namespace DaldeMex
         /// Replaced wholesale by Split results on both the restore and the postback paths, so its
         /// length is the keyword count, not 50.
         /// </summary>
-        string[] keywordsChecked = new string[maxKeywordCount]; // checked CheckBlist Keyword items
-        string[] keywordsAll     = new string[maxKeywordCount]; // all CheckBlist Keyword items
+        string[] keywordsChecked = new string[maxKeywordCount]; // checked CheckBoxList Keyword items
+        string[] keywordsAll     = new string[maxKeywordCount]; // all CheckBoxList Keyword items
 
         string machineType = string.Empty;
 
@@ -146,7 +146,7 @@ namespace DaldeMex
             foreach (string strKeyWord in keywordsAll)
             {
                 if (strKeyWord != null)
-                    chklistKeywords.Items.Add("  " + strKeyWord.ToString());
+                    chklistKeywords.Items.Add("  " + strKeyWord);
             }
 
             // Clear out old checked key word(s)
@@ -300,8 +300,7 @@ namespace DaldeMex
             // literal.
             string machineTypeClause = "(Topic.MachineType)= '" + machineType.Replace("'", "''") + "'";
 
-            string keyWordClause = string.Empty;
-            keyWordClause     = GetKeyWordClause(keywordsChecked, keywordsAll);
+            string keyWordClause = GetKeyWordClause(keywordsChecked, keywordsAll);
 
             string searchWordClause = string.Empty;
             if (searchWord.Length > 0)     // Text doesn't go away after initial search is performed                
@@ -405,7 +404,7 @@ namespace DaldeMex
                 indexHeader = (showAllTopics == true) ? "IXDEZO Index (All Topics" : "IXDEZO Index (Featured Topics";
 
                 // The search word is HTML-encoded because it is echoed into the header cell.
-                newText = (searchWord.Length > 0) ? indexHeader + " that contain \"" + HttpUtility.HtmlEncode(searchWord) + "\")" :  newText = indexHeader + ")";
+                newText = (searchWord.Length > 0) ? indexHeader + " that contain \"" + HttpUtility.HtmlEncode(searchWord) + "\")" : indexHeader + ")";
                 e.Row.Cells[0].Text = newText;
             }
 
@@ -422,11 +421,11 @@ namespace DaldeMex
             {
                 sPreviousRowGroup = RowGroup;
 
-                GridView tgv = (GridView)sender;
+                GridView grid = (GridView)sender;
 
                 GridViewRow HeaderRow = new GridViewRow(0, 0, DataControlRowType.DataRow, DataControlRowState.Insert);
 
-                TableCell x = new TableCell();
+                TableCell groupHeaderCell = new TableCell();
 
                 string groupText = "";
                 switch (RowGroup)
@@ -467,13 +466,13 @@ namespace DaldeMex
 
                 // Letters outside A to J still get a header, with no suffix text. Example: "K"
                 // gives "Group K".
-                x.Text = "Group " + RowGroup + groupText;
-                x.CssClass = "GroupHeaderStyle";
-                HeaderRow.Cells.Add(x);
+                groupHeaderCell.Text = "Group " + RowGroup + groupText;
+                groupHeaderCell.CssClass = "GroupHeaderStyle";
+                HeaderRow.Cells.Add(groupHeaderCell);
 
                 // Controls[0] is the grid's inner table. Adding iGroupHeaderIndex accounts for the
                 // header row and for group rows already inserted above this one.
-                tgv.Controls[0].Controls.AddAt(e.Row.RowIndex + iGroupHeaderIndex, HeaderRow);
+                grid.Controls[0].Controls.AddAt(e.Row.RowIndex + iGroupHeaderIndex, HeaderRow);
                 iGroupHeaderIndex++;
             }
         }

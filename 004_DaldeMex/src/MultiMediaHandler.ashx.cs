@@ -87,21 +87,21 @@ namespace DaldeMex
                 const int MByte = 1024 * 1024;
                 // Chunks are 32,768 bytes. Example: FieldSize 70,020 gives offsets 20, 32,788 and
                 // 65,556, so three writes.
-                const int fileBuffer = MByte / 32;
+                const int chunkSize = MByte / 32;
 
                 // The first 20 bytes of the field are skipped, matching SaveMovieToFile.
                 int iOffset = 20;
                 long iFileSize = FD.FieldSize;
-                byte[] byteArray = new byte[fileBuffer];
+                byte[] chunk = new byte[chunkSize];
 
                 // stream the field to the response in chunks
                 while (iOffset < iFileSize)
                 {
-                    byteArray  = FD.GetChunk(iOffset, fileBuffer);  
-                    iOffset   += fileBuffer;
+                    chunk  = FD.GetChunk(iOffset, chunkSize);  
+                    iOffset   += chunkSize;
                     // Write data to the response
                     context.Response.ContentType = "image/jpg";
-                    context.Response.BinaryWrite(byteArray);
+                    context.Response.BinaryWrite(chunk);
                 }
 
                 recSet.Close();

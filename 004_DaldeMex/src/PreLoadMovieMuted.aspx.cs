@@ -18,13 +18,9 @@ namespace DaldeMex
 		string muted = "false";
 		protected void Page_Load(object sender, EventArgs e)
 		{
-			string path1 = Server.MapPath("/Temp");
+			string tempFolder = Server.MapPath("/Temp");
 			//Delete all files except movies and text files from the temp directory
-			if(Request.QueryString.HasKeys())
-			{
-				string x = Request.QueryString.Get(0);
-			}
-			DirectoryInfo di = new DirectoryInfo(path1);
+			DirectoryInfo di = new DirectoryInfo(tempFolder);
 			// Every request clears Temp of all files except .txt and movie files. This keeps
 			// cached movies and removes anything else written there.
 			foreach (FileInfo file in di.GetFiles())
@@ -50,8 +46,8 @@ namespace DaldeMex
 			{
 				// pull the first entry an auto play
 				string MediaFileName = dv.Table.Rows[0]["MediaFileName"].ToString();
-				string LongDesc = dv.Table.Rows[0]["LongDescription"].ToString();
-				this.PlayMovie(MediaFileName, LongDesc);
+				string longDescription = dv.Table.Rows[0]["LongDescription"].ToString();
+				this.PlayMovie(MediaFileName, longDescription);
 			}
 		}
 		private void PopulateContentList()
@@ -113,8 +109,8 @@ namespace DaldeMex
 
 		protected void SaveMovieToFile(string filePath)
 		{
-			string path1 = Server.MapPath("/Temp");
-			string fullPath = path1 + "\\" + Path.GetFileName(filePath);
+			string tempFolder = Server.MapPath("/Temp");
+			string fullPath = tempFolder + "\\" + Path.GetFileName(filePath);
 			// A file already in Temp is reused as it stands and never refreshed from the database.
 			// Page_Load's cleanup keeps .mp4 and .mov files, so once copied a movie stays in Temp.
 			if (File.Exists(fullPath))
@@ -126,16 +122,16 @@ namespace DaldeMex
 			FileStream fs = File.Open(fullPath, FileMode.Create);
 
 			BinaryWriter writer = new BinaryWriter(fs);
-			Type t = Type.GetTypeFromCLSID(new Guid("{CD7791B9-43FD-42C5-AE42-8DD2811F0419}"));   //dao.dbengine.120 clsid
-			DBEngine dbe = (DBEngine)Activator.CreateInstance(t);
+			Type dbEngineType = Type.GetTypeFromCLSID(new Guid("{CD7791B9-43FD-42C5-AE42-8DD2811F0419}"));   //dao.dbengine.120 clsid
+			DBEngine dbEngine = (DBEngine)Activator.CreateInstance(dbEngineType);
 			string databasePath = Server.MapPath("/App_Data/IXDEZO_Content.accdb");
-			Database db2 = dbe.OpenDatabase(databasePath, false, false, "MS Access; PWD=YOUR_DB_PASSWORD");
+			Database db = dbEngine.OpenDatabase(databasePath, false, false, "MS Access; PWD=YOUR_DB_PASSWORD");
 			bool completed = false;
 			try
 			{
 				// Open the attachments attached to this record.
 				string strSQLAttach = "SELECT ID, MediaFileName, MediaFileData FROM MediaFiles WHERE MediaFileName = '" + filePath.Replace("'", "''") + "'";
-				Microsoft.Office.Interop.Access.Dao.Recordset rsAttach = db2.OpenRecordset(strSQLAttach,
+				Microsoft.Office.Interop.Access.Dao.Recordset rsAttach = db.OpenRecordset(strSQLAttach,
 							 RecordsetTypeEnum.dbOpenDynaset, Type.Missing, Type.Missing);
 				// This return still passes through the finally block, so the database and the file
 				// stream are closed on this path too.
@@ -181,10 +177,10 @@ namespace DaldeMex
 						}
 						else // Go into this branch on the last time if you go past the end of the file
 						{
-							int checkSize = (fileSize - offset);
-							binBlob = fld.GetChunk(offset, checkSize);
-							offset += checkSize;
-							writer.Write(binBlob, 0, checkSize);
+							int lastChunkSize = (fileSize - offset);
+							binBlob = fld.GetChunk(offset, lastChunkSize);
+							offset += lastChunkSize;
+							writer.Write(binBlob, 0, lastChunkSize);
 						}
 					}
 					if (offset != fileSize)
@@ -204,7 +200,7 @@ namespace DaldeMex
 			}
 			finally
 			{
-				db2.Close();
+				db.Close();
 				fs.Close();
 				if (!completed)
 				{
@@ -234,7 +230,7 @@ namespace DaldeMex
 		}
 		protected void ThumbNail_Click(object sender, ImageClickEventArgs e)
 		{
-			string commandArgument = ((ImageButton)sender).CommandArgument.ToString();
+			string commandArgument = ((ImageButton)sender).CommandArgument;
 			// CommandArgument is expected to be "file&description". A value with no '&' throws
 			// IndexOutOfRange, and any text after a second '&' is dropped.
 			String[] words = commandArgument.Split('&');
@@ -261,14 +257,12 @@ namespace DaldeMex
 
 		protected string GetMuted()
 		{
-			bool seq = false;
 			return "muted=\"Muted\"";
 		}
 		// note when hand coding a few the type attribute will turn hand curser to arrow cursor need to leave it out entirly
 
 		protected string GetMuted2()
 		{
-			bool seq = false;
 			return "Muted";
 		}
 

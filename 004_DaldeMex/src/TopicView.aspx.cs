@@ -30,12 +30,12 @@ namespace DaldeMex
 		// used to brepak out indented lines into bullett lists
 		{
 			string returnString = "<li>Test1</li> <li>Test2</li> <li>Test3</li>";
-			int sIndentLevel = 0;
+			int indentLevel = 0;
 			// data must be a string. DBNull throws an InvalidCastException here, and a null string
 			// throws in Regex.Split.
-			string aString = (string)data;
+			string bulletText = (string)data;
 			// Lines are split only on CRLF, so text with bare LF line endings stays a single line.
-			string[] lines = System.Text.RegularExpressions.Regex.Split(aString, "\r\n");
+			string[] lines = System.Text.RegularExpressions.Regex.Split(bulletText, "\r\n");
 			returnString = "<ul>";
 			foreach (string line in lines)
 			{
@@ -48,9 +48,9 @@ namespace DaldeMex
 					// and HTML encoding keeps the leading tab, so the check still works.
 					if (trimLine.StartsWith("\t"))
 					{
-						if (sIndentLevel == 0)
+						if (indentLevel == 0)
 						{
-							sIndentLevel++;
+							indentLevel++;
 							returnString = returnString + "<ul>";
 						}
 						returnString = returnString + "<li>" + trimLine + "</li>";
@@ -58,10 +58,10 @@ namespace DaldeMex
 					else
 					{
 
-						if (sIndentLevel == 1)
+						if (indentLevel == 1)
 						{
 							returnString = returnString + "</ul>";
-							sIndentLevel--;
+							indentLevel--;
 						}
 						returnString = returnString + "<li>" + trimLine + "</li>";
 					}
@@ -69,10 +69,10 @@ namespace DaldeMex
 			}
 			// If the text ends while still indented, the inner list is closed before the outer one
 			// so the markup stays balanced.
-			if (sIndentLevel == 1)
+			if (indentLevel == 1)
 			{
 				returnString = returnString + "</ul>";
-				sIndentLevel--;
+				indentLevel--;
 			}
 			returnString = returnString + "</ul>";
 			return returnString;
@@ -81,8 +81,8 @@ namespace DaldeMex
 		{
 			if ((data is DBNull))
 				return false;
-			string movieFilePath = (string)data;
-			string extension = System.IO.Path.GetExtension(movieFilePath).ToLower();
+			string mediaFileName = (string)data;
+			string extension = System.IO.Path.GetExtension(mediaFileName).ToLower();
 			if ((extension == ".jpg") || (extension == ".png"))
 				return true;
 			else
@@ -106,15 +106,15 @@ namespace DaldeMex
 			string serverFileName = "";
 			if (!(data is DBNull))
 			{
-				string Path = (string)data;
-				serverFileName = "/Movies/" + System.IO.Path.GetFileName(Path);
+				string mediaFilePath = (string)data;
+				serverFileName = "/Movies/" + System.IO.Path.GetFileName(mediaFilePath);
 			}
 			return serverFileName;
 		}
 
 		protected void ThumbNail_Click(object sender, ImageClickEventArgs e)
 		{
-			string commandArgument = ((ImageButton)sender).CommandArgument.ToString();
+			string commandArgument = ((ImageButton)sender).CommandArgument;
 			String[] words = commandArgument.Split('&');
 			string fileName = words[0];
 			Image MainImage = (Image)FormView1.FindControl("ImageMain");
@@ -174,8 +174,8 @@ namespace DaldeMex
 		}
 		protected void SaveMovieToFile(string filePath)
 		{
-			string path1 = Server.MapPath("/Temp");
-			string fullPath = path1 + "\\" + Path.GetFileName(filePath);
+			string tempFolder = Server.MapPath("/Temp");
+			string fullPath = tempFolder + "\\" + Path.GetFileName(filePath);
 			if(File.Exists(fullPath))
 			{
 				return;
@@ -183,16 +183,16 @@ namespace DaldeMex
 			FileStream fs = File.Open(fullPath, FileMode.Create);
 			
 			BinaryWriter writer = new BinaryWriter(fs);
-			Type t = Type.GetTypeFromCLSID(new Guid("{CD7791B9-43FD-42C5-AE42-8DD2811F0419}"));   //dao.dbengine.120 clsid
-			DBEngine dbe = (DBEngine)Activator.CreateInstance(t);
+			Type dbEngineType = Type.GetTypeFromCLSID(new Guid("{CD7791B9-43FD-42C5-AE42-8DD2811F0419}"));   //dao.dbengine.120 clsid
+			DBEngine dbEngine = (DBEngine)Activator.CreateInstance(dbEngineType);
 			string databasePath = Server.MapPath("/App_Data/IXDEZO_Content.accdb");
-			Database db2 = dbe.OpenDatabase(databasePath, false, false, "MS Access; PWD=YOUR_DB_PASSWORD");
+			Database db = dbEngine.OpenDatabase(databasePath, false, false, "MS Access; PWD=YOUR_DB_PASSWORD");
 			bool completed = false;
 			try
 			{
 				// Open the attachments attached to this record.
 				string strSQLAttach = "SELECT ID, MediaFileName, MediaFileData FROM MediaFiles WHERE MediaFileName = '" + filePath.Replace("'", "''") + "'";
-				Microsoft.Office.Interop.Access.Dao.Recordset rsAttach = db2.OpenRecordset(strSQLAttach,
+				Microsoft.Office.Interop.Access.Dao.Recordset rsAttach = db.OpenRecordset(strSQLAttach,
 							 RecordsetTypeEnum.dbOpenDynaset, Type.Missing, Type.Missing);
 				if (rsAttach.EOF)
 				{
@@ -229,10 +229,10 @@ namespace DaldeMex
 						}
 						else // Go into this branch on the last time if you go past the end of the file
 						{
-							int checkSize = (fileSize - offset);
-							binBlob = fld.GetChunk(offset, checkSize);
-							offset += checkSize;
-							writer.Write(binBlob, 0, checkSize);
+							int lastChunkSize = (fileSize - offset);
+							binBlob = fld.GetChunk(offset, lastChunkSize);
+							offset += lastChunkSize;
+							writer.Write(binBlob, 0, lastChunkSize);
 						}
 					}
 					if (offset != fileSize)
@@ -250,7 +250,7 @@ namespace DaldeMex
 			}
 			finally
 			{
-				db2.Close();
+				db.Close();
 				fs.Close();
 				if (!completed)
 				{
@@ -261,7 +261,6 @@ namespace DaldeMex
 
 		private String HighlightText(String inputText, String sHighlightText)
 		{
-			bool retValue = false;
 			// An all-whitespace search word would match everywhere, so the text is only encoded.
 			if (sHighlightText.Trim().Length == 0)
 			{
@@ -288,7 +287,6 @@ namespace DaldeMex
 				// Searching resumes after the match, so matches never overlap. For example, "aaa"
 				// with search "aa" highlights only the first two characters.
 				istartBody = istoppos + sHighlightText.Length;
-				retValue = true;
 			}
 			sb.Append(HttpUtility.HtmlEncode(inputText.Substring(istartBody)));
 			return sb.ToString();
