@@ -13,7 +13,7 @@ namespace Dashboard
     /// Interaction logic for MainWindow.xaml
     /// </summary>
     public partial class MainWindow : Window {
-        const int UpdateFrequency = 250;
+        const int UpdateIntervalMs = 250;
 
         private EntityClient m_client;
         private bool isConnected = false;
@@ -41,7 +41,7 @@ namespace Dashboard
                         UpdateDataItems();
                     }));
                 }
-                Thread.Sleep(UpdateFrequency);
+                Thread.Sleep(UpdateIntervalMs);
             }
         }
         public string FindDataItemValueById(string id) {
@@ -110,7 +110,7 @@ namespace Dashboard
             }
 
             foreach (var item in UIHelper.FindVisualChildren<Label>(Application.Current.MainWindow)) {
-                if ((String.IsNullOrEmpty(item.Name) == false) && (String.IsNullOrEmpty(item.Name) == false)) {
+                if (String.IsNullOrEmpty(item.Name) == false) {
                     string value = FindDataItemValueById(item.Name);
                     // Unlike TextBlocks, Labels are overwritten even with null, so a missing item
                     // blanks the field.
