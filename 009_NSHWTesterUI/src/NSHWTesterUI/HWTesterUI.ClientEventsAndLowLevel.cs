@@ -285,8 +285,7 @@ namespace NSHWTesterUI
 
         private void UpdateLowLevelStatusText()
         {
-            string statusSuffix = "";
-            statusSuffix = statusSuffix + sContReadStatus + sContWriteStatus + sWatchDogStatus;
+            string statusSuffix = sContReadStatus + sContWriteStatus + sWatchDogStatus;
 
             this.cgrbLowLevelControl.Text = "Low Level Control " + statusSuffix;    
         }

@@ -880,9 +880,6 @@ namespace NSHWTesterUI
 
 			if( DataClient.IsAlive() )
 			{
-				string statusString = "Send Port : " + DataClient.dataPortSend.ToString() + ", " +
-									  "Recv Port : " + DataClient.dataPortRecv.ToString();
-
 				cmdExitHWTester.Enabled = true;
 				SetControlVisible( DataClient.ServerToClientParameters.GetValue<bool>( "SimulatingSomeSignals" ), lblSimulatingSomeSignals );
 			}
