@@ -235,11 +235,11 @@ namespace DaldeMex
 
                     // Errors go only to Console output. The caller is not told, and the partial
                     // file is removed in the finally block.
-                    if (intFileOffset != intFileSize)
+                    completed = intFileOffset == intFileSize;
+                    if (!completed)
                     {
                         Console.WriteLine("Error reading Movie File");
                     }
-                    completed = intFileOffset == intFileSize;
 
                     recSet.Close();
                     RecSetA.Close();

@@ -235,9 +235,9 @@ namespace DaldeMex
 							writer.Write(binBlob, 0, lastChunkSize);
 						}
 					}
-					if (offset != fileSize)
-						Console.WriteLine("Error reading Movie File"); ;
 					completed = offset == fileSize;
+					if (!completed)
+						Console.WriteLine("Error reading Movie File"); ;
 
 					rsChild.Close();
 					rsAttach.Close();
