@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Net.Sockets;
 using System.Windows;
 using System.Windows.Controls;
@@ -55,10 +56,11 @@ namespace Dashboard
                 if (dataItem.Value != null) {
                     rv = dataItem.Value.ToString();
                     // Axis positions are shown with four decimals, e.g. "12.3" becomes "12.3000";
-                    // parsing uses the current culture.
+                    // the agent writes numbers with a decimal point, and text such as UNAVAILABLE
+                    // is shown as it is.
                     if (id == "x1" || id == "y1" || id == "z1") {
-                        double value = Convert.ToDouble(rv);
-                        rv = $"{value:0.0000}";
+                        if (double.TryParse(rv, NumberStyles.Float, CultureInfo.InvariantCulture, out double value))
+                            rv = $"{value:0.0000}";
                     }
                     if (id == "execution") {
                         if (rv == "PROGRAM_COMPLETED") {
@@ -73,8 +75,8 @@ namespace Dashboard
                     }
                     if(id == "f1") {
                         // Feed rate is rounded to a whole number, e.g. "125.6" becomes "126".
-                        double value = Convert.ToDouble(rv);
-                        rv = $"{value:0}";
+                        if (double.TryParse(rv, NumberStyles.Float, CultureInfo.InvariantCulture, out double value))
+                            rv = $"{value:0}";
                     }
                     if (id == "alert_error"&& rv == "NO_ERROR") {
                         rv = " ";
